@@ -1,0 +1,70 @@
+namespace Church.UI.Churches
+{
+    partial class ChurchesFrm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridFilterExtender)).BeginInit();
+            this.pnlButtons.SuspendLayout();
+            this.pnlCustomButtons.SuspendLayout();
+            this.pnlStandardButtons.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.m_errorProvider)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnClose
+            // 
+            this.btnClose.Location = new System.Drawing.Point(235, 0);
+            // 
+            // pnlButtons
+            // 
+            this.pnlButtons.Location = new System.Drawing.Point(0, 372);
+            this.pnlButtons.Size = new System.Drawing.Size(592, 44);
+            // 
+            // pnlCustomButtons
+            // 
+            this.pnlCustomButtons.Location = new System.Drawing.Point(265, 8);
+            this.pnlCustomButtons.Size = new System.Drawing.Size(315, 24);
+            // 
+            // pnlStandardButtons
+            // 
+            this.pnlStandardButtons.Size = new System.Drawing.Size(257, 24);
+            // 
+            // pnlList
+            // 
+            this.pnlList.Size = new System.Drawing.Size(592, 268);
+            // 
+            // pnlHeader
+            // 
+            this.pnlHeader.Size = new System.Drawing.Size(592, 104);
+            // 
+            // ChurchesFrm
+            // 
+            this.ClientSize = new System.Drawing.Size(592, 416);
+            this.MinimumSize = new System.Drawing.Size(600, 450);
+            this.Name = "ChurchesFrm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "Biserici";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridFilterExtender)).EndInit();
+            this.pnlButtons.ResumeLayout(false);
+            this.pnlCustomButtons.ResumeLayout(false);
+            this.pnlStandardButtons.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.m_errorProvider)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using Church.BE;
+using Church.DAL;
+using Calranor.Controls;
+using Calranor.Forms;
+
+namespace Church.UI.Churches
+{
+    /// <summary>
+    /// Chooses between the person register and the family register.
+    /// </summary>
+    public enum RegisterType
+    {
+        Persons,
+        Families
+    }
+}
