@@ -2,7 +2,7 @@
 # Its data and socket live in .db/ (git-ignored); it listens on 127.0.0.1:33406 only, as root
 # without a password. The port is the same for every checkout, so app.config can name it: a
 # server already answering there (another checkout's) is reused, and each checkout loads its own
-# database/ into the databases it uses.
+# database/ into the databases it uses (so two checkouts testing at the same moment share church_test).
 DB_PORT=33406
 
 # Runs the mariadb client against the server: db_sql [DATABASE] [OPTIONS] < FILE
