@@ -4,6 +4,24 @@ namespace Church.BE {
     
     
     public partial class NomenclatorsBE : global::System.Data.DataSet {
+
+        /// <summary>
+        /// Stored procedure names, passed as SPNames.X.ToString().
+        /// </summary>
+        public enum SPNames {
+            GroupsTypesGet,
+            GroupsTypesSet,
+            ServantsTitlesGet,
+            ServantsTitlesSet
+        }
+
+        /// <summary>
+        /// Tables outside any DataSet whose table and column names the forms read.
+        /// </summary>
+        public static readonly GroupsTypesDataTable GroupsTypesTable = new GroupsTypesDataTable();
+
+        public static readonly ServantsTitlesDataTable ServantsTitlesTable = new ServantsTitlesDataTable();
+
         public partial class DistrictsDataTable : global::System.Data.TypedTableBase<DistrictsRow> {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.ComponentModel.Browsable(false)]
