@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Church.UI
 {
-    internal class DataGridViewColumnsManager
+    internal static class DataGridViewColumnsManager
     {
         /// <summary>
         /// Overload for ExtendedDataGridView; it has no saved-layout handling.
@@ -38,7 +38,7 @@ namespace Church.UI
             }
         }
 
-        public static void ConfigColumns(ExDataGridView dataGridView, string[] hideColumns, string[] defaultVisibleColumns)
+        public static void ConfigColumns(this ExDataGridView dataGridView, string[] hideColumns, string[] defaultVisibleColumns)
         {
             if (dataGridView.beGridsColumns == null)
             {

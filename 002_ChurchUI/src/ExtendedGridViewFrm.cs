@@ -8,14 +8,11 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 
 using Calranor.Forms;
-using Calranor.Forms.ExtensionMethods;
 using Calranor.Controls;
 using Calranor.Forms.GridViewExtensions;
 using Calranor.Forms.GridViewExtensions.GridFilterFactories;
 using Calranor.Forms.GridViewExtensions.GridFilters;
-using Calranor.Forms.GridViewExtensions.Localization;
 using Calranor.Utils;
-using Calranor.Utils.ExtensionMethods;
 
 namespace Church.UI
 {

@@ -79,6 +79,8 @@ namespace Church.UI
         Members = 67,
         MembersPersons = 68,
         MembersPersonsRpt = 69,
-        Summary = 70
+        Summary = 70,
+        FamiliesSummary = 71,
+        InactivationRegistersPerson = 72
     }
 }

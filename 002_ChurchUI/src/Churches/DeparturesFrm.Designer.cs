@@ -41,11 +41,11 @@ namespace Church.UI.Churches
       this.pnlMiddle= new System.Windows.Forms.Panel();
       this.splitContainer1 = new System.Windows.Forms.SplitContainer();
       this.gbDepartedPersons = new System.Windows.Forms.GroupBox();
-      this.dgDepartedPersons = new Church.UI.Misc.ExDataGridView();
+      this.dgDepartedPersons = new Church.UI.ExDataGridView();
       this.pnlLRButtons = new System.Windows.Forms.Panel();
       this.btnR2L = new System.Windows.Forms.Button();
       this.gbPersonsChurches = new System.Windows.Forms.GroupBox();
-      this.dgPersons = new Church.UI.Misc.ExDataGridView();
+      this.dgPersons = new Church.UI.ExDataGridView();
       this.pnlBottom= new System.Windows.Forms.Panel();
       this.btnCancel= new Calranor.Controls.ImageButton();
       this.pnlHeader= new System.Windows.Forms.Panel();
@@ -387,9 +387,9 @@ namespace Church.UI.Churches
     protected Calranor.Controls.ImageButton btnCancel;
     protected System.Windows.Forms.Panel pnlHeader;
     private System.Windows.Forms.GroupBox gbDepartedPersons;
-    protected Church.UI.Misc.ExDataGridView dgDepartedPersons;
+    protected Church.UI.ExDataGridView dgDepartedPersons;
     private System.Windows.Forms.GroupBox gbPersonsChurches;
-    protected Church.UI.Misc.ExDataGridView dgPersons;
+    protected Church.UI.ExDataGridView dgPersons;
     private System.Windows.Forms.Panel pnlMiddle;
     private System.Windows.Forms.Button btnR2L;
     private System.Windows.Forms.SplitContainer splitContainer1;

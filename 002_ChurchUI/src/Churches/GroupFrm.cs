@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using Calranor.Forms;
-using Calranor.Utils.Misc;
-using Calranor.Utils.Data;
 using Calranor.DAHelper;
 
 using Church.UI.Misc;

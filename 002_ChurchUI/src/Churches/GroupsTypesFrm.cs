@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Calranor.Forms;
 using Calranor.DAHelper;
 using Church.BE;
-using Church.BE.Reports;
-using Church.BE.NomenclatorsBETableAdapters;
 
 namespace Church.UI.Churches
 {
@@ -16,6 +14,9 @@ namespace Church.UI.Churches
 	/// </summary>
 	public class GroupsTypesFrm : ExtendedGridViewFrm
 	{
+	    // The list's data is a DataSet.
+	    public new System.Data.DataSet DataSource { get { return (System.Data.DataSet)base.DataSource; } set { base.DataSource = value; } }
+
 		private System.ComponentModel.IContainer components;
 		protected override void Dispose( bool disposing )
 		{

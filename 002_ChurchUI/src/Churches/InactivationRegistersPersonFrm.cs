@@ -6,7 +6,6 @@ using Church.BE;
 using Calranor.Controls;
 using Calranor.DAHelper;
 using Calranor.Forms;
-using Calranor.Utils.Arrays;
 using Calranor.Utils;
 
 namespace Church.UI.Churches

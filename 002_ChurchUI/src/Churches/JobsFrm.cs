@@ -15,6 +15,9 @@ namespace Church.UI.Churches
     /// </summary>
     public class JobsFrm : ExtendedGridViewFrm
     {
+        // The list's data is a DataSet.
+        public new System.Data.DataSet DataSource { get { return (System.Data.DataSet)base.DataSource; } set { base.DataSource = value; } }
+
         private System.ComponentModel.IContainer components;
 
         #region Constructor

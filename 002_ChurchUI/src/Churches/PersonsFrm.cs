@@ -4,13 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using Calranor.Forms;
-using Calranor.Forms.FilterGridExtender;
 using Calranor.Controls;
 using Calranor.DAHelper;
 using Calranor.Utils;
-using Church.DAL;
 using Church.BE;
-using Church.UI.Properties;
 using Church.UI.Print;
 
 namespace Church.UI.Churches

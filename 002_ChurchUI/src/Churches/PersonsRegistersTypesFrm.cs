@@ -1,11 +1,13 @@
 namespace Church.UI.Churches {
     using Calranor.Forms;
-    using Calranor.Controls.Grid;
     using Church.BE;
     using Calranor.DAHelper;
     using System.Data.SqlClient;
 
     public partial class PersonsRegistersTypesFrm : ExtendedGridViewFrm {
+        // The list's data is a DataSet.
+        public new System.Data.DataSet DataSource { get { return (System.Data.DataSet)base.DataSource; } set { base.DataSource = value; } }
+
 
         public PersonsRegistersTypesFrm() : base(GridID.PersonsRegistersTypes, "Tipuri Registre Persoane", "") {
             InitializeComponent();

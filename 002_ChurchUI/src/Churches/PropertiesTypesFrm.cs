@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Church.BE;
 using Church.UI.Misc;
 using Calranor.Controls;
-using Calranor.Controls.Utils;
 using Calranor.DAHelper;
 using Calranor.Forms;
 using Calranor.Utils;
@@ -12,6 +11,9 @@ namespace Church.UI.Churches
 {
     public partial class PropertiesTypesFrm : ExtendedGridViewFrm
     {
+        // The list's data is a DataSet.
+        public new System.Data.DataSet DataSource { get { return (System.Data.DataSet)base.DataSource; } set { base.DataSource = value; } }
+
         public PropertiesTypesFrm()
             : base(GridID.PropertiesTypes, "Proprietati", string.Empty)
         {

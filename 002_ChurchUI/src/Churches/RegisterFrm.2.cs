@@ -21,6 +21,8 @@ namespace Church.UI.Churches
         private int registerTypeID;
         public int registerNo;
         public string registerEntryDetails;
+        public object inactiveDate = DBNull.Value;
+        private RegistersBE.ChurchRegistersPersonsRow inactiveRow;
 
         private IContainer components;
         private Label lblRegisterNo;
@@ -38,8 +40,29 @@ namespace Church.UI.Churches
             this.DataSource = new NomenclatorsBE();
         }
 
+        /// <summary>
+        /// Opens on an entry of the persons register to mark it inactive: it shows the entry's
+        /// number and details and hands back today's date as inactiveDate.
+        /// </summary>
+        public RegisterFrm(RegistersBE registersBE, int churchID, int registerTypeID,
+            RegistersBE.ChurchRegistersPersonsRow row, RegisterFrmType registerFrmType)
+            : this(RegisterType.Persons, churchID, registerTypeID)
+        {
+            this.DataSource = registersBE;
+            this.inactiveRow = row;
+        }
+
         public override void OnLoad()
         {
+            if (inactiveRow != null)
+            {
+                this.Text = "Inactivare Persoana din Registru";
+                numRegisterNo.Value = inactiveRow.RegisterNo;
+                numRegisterNo.Enabled = false;
+                rtbDetails.Text = inactiveRow.IsRegisterPersonDetailsNull() ? "" : inactiveRow.RegisterPersonDetails;
+                return;
+            }
+
             // On Add the pending edit is closed before the number is proposed.
             if (this.Operation == OperationType.Add)
                 this.BindingManager.EndCurrentEdit();
@@ -89,6 +112,8 @@ namespace Church.UI.Churches
             // The numeric control's range is 1 to 1,000,000, so the cast to int always fits.
             registerNo = (int)numRegisterNo.Value;
             registerEntryDetails = rtbDetails.Text;
+            if (inactiveRow != null)
+                inactiveDate = DateTime.Today;
             return true;
         }
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Church.BE;
-using Church.be.NOM;
 using Calranor.DAHelper;
 using Calranor.Forms;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Church.BE;
-using Church.DAL;
 using Calranor.Controls;
 using Calranor.Forms;
 

@@ -12,6 +12,9 @@ namespace Church.UI.Churches
 
     public class ServantsTitlesFrm : ExtendedGridViewFrm
     {
+        // The list's data is a DataSet.
+        public new System.Data.DataSet DataSource { get { return (System.Data.DataSet)base.DataSource; } set { base.DataSource = value; } }
+
         #region Controls
 
         private System.ComponentModel.Container components = null;

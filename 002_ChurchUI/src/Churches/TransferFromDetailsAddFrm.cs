@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Church.BE;
-using Church.UI.Forms;
 using Church.UI.Misc;
 
-using Calranor.ControlShop.Controls;
 using Calranor.DAHelper;
 using Calranor.Forms;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Church.BE;
 using Calranor.Forms;
-using Church.be.NOM;
 using Calranor.DAHelper;
 
 namespace Church.UI.Churches

@@ -4,7 +4,6 @@ using Calranor.Utils;
 using Church.BE;
 using Calranor.DAHelper;
 using System.Windows.Forms;
-using Church.UI.UserControls;
 
 namespace Church.UI.Reports
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Church.BE;
-using Calranor.Utils.Arrays;
 using Calranor.Forms;
 using Calranor.Controls;
 

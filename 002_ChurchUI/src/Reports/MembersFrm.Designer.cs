@@ -1,7 +1,6 @@
 using System;
 using Church.BE;
 using Church.UI.Print;
-using Church.UI.Resources;
 using Calranor.DAHelper;
 using Calranor.Forms;
 using Calranor.Utils;

@@ -12,7 +12,6 @@ using Calranor.Forms;
 using Calranor.DAHelper;
 
 using Church.BE;
-using Church.UI.Admin;
 using Church.UI.Print;
 
 namespace Church.UI.Reports

@@ -1,11 +1,9 @@
 using System.Windows.Forms;
-using Localization;
 using Calranor.Controls;
 using Calranor.DAHelper;
 using Calranor.Forms;
 using Calranor.Utils;
 using Church.BE;
-using Church.UI.PersonsList;
 
 namespace Church.UI.Reports
 {
