@@ -504,9 +504,8 @@ namespace Church.BE {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRegisterNoNull() {
-                // This reports true only for DBNull in the cell. No typed getter for RegisterNo
-                // appears in this row class, so callers must go through the table column to read
-                // the value.
+                // This reports true only for DBNull in the cell, in which case the RegisterNo getter
+                // throws.
                 return this.IsNull(this.tableChurchRegistersFamilies.RegisterNoColumn);
             }
             
@@ -519,8 +518,8 @@ namespace Church.BE {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDivorceNull() {
-                // This is true only when the Divorce cell holds DBNull. Like RegisterNo, it is
-                // reached only through this null check and its setter in this row class.
+                // This is true only when the Divorce cell holds DBNull, in which case the Divorce
+                // getter throws.
                 return this.IsNull(this.tableChurchRegistersFamilies.DivorceColumn);
             }
             

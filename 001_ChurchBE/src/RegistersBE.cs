@@ -1056,8 +1056,7 @@ namespace Church.BE {
                         throw new global::System.Data.StrongTypingException("The value for column \'Divorce\' in table \'ChurchRegistersFamilies\' is DBNull.", e);
                     }
                 }
-                // The setter takes a non-nullable bool, so once a value is written this row cannot
-                // return Divorce to DBNull.
+                // The setter takes a non-nullable bool; SetDivorceNull returns Divorce to DBNull.
                 set {
                     this[this.tableChurchRegistersFamilies.DivorceColumn] = value;
                 }

@@ -65,6 +65,9 @@ namespace Church.BE {
                 this.columnJob = base.Columns["Job"];
                 this.columnRegisterPersonDetails = base.Columns["RegisterPersonDetails"];
                 this.columnDetails = base.Columns["Details"];
+                this.columnRegisterName = base.Columns["RegisterName"];
+                this.columnActiveDate = base.Columns["ActiveDate"];
+                this.columnInactiveDate = base.Columns["InactiveDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -157,6 +160,12 @@ namespace Church.BE {
                 base.Columns.Add(this.columnRegisterPersonDetails);
                 this.columnDetails = new global::System.Data.DataColumn("Details", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDetails);
+                this.columnRegisterName = new global::System.Data.DataColumn("RegisterName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegisterName);
+                this.columnActiveDate = new global::System.Data.DataColumn("ActiveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnActiveDate);
+                this.columnInactiveDate = new global::System.Data.DataColumn("InactiveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInactiveDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnChurchRegisterPersonID}, true));
                 this.columnChurchRegisterPersonID.AutoIncrement = true;

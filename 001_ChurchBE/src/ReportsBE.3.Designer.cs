@@ -652,8 +652,6 @@ namespace Church.BE {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class UnBaptizedPersonsRow : global::System.Data.DataRow {
             
-            private UnBaptizedPersonsDataTable tableUnBaptizedPersons;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UnBaptizedPersonsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {

@@ -94,9 +94,7 @@ namespace Church.BE {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsAliveNull() {
-                // This row class exposes only the null check and reset for IsAlive, so callers can
-                // test or clear the column through these two methods but have no typed getter here
-                // to read its value.
+                // A true result means the IsAlive getter would throw.
                 return this.IsNull(this.tableUnBaptizedPersons.IsAliveColumn);
             }
             
@@ -109,8 +107,7 @@ namespace Church.BE {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsHolySpiritBaptizedNull() {
-                // Only the null test and reset exist here for this flag, so a value written
-                // elsewhere can be cleared but not read back through a typed property on this row.
+                // A true result means the IsHolySpiritBaptized getter would throw.
                 return this.IsNull(this.tableUnBaptizedPersons.IsHolySpiritBaptizedColumn);
             }
             
