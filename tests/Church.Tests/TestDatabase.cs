@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using Calranor.DAHelper;
+using MySqlConnector;
 
 namespace Church.Tests
 {
     /// <summary>
-    /// Points DAHelper at the test database that the tests' app.config names, or the one CHURCH_TEST_DB names.
+    /// Points DAHelper at the test database that the tests' app.config names, or the one
+    /// CHURCH_TEST_DB names, and empties its tables, so each test starts from an empty database.
     /// </summary>
     public static class TestDatabase
     {
@@ -16,6 +19,37 @@ namespace Church.Tests
             if (!string.IsNullOrEmpty(database))
                 connectionString = connectionString.Replace("Database=church_test", "Database=" + database);
             DAHelper.ConnectionString = connectionString;
+
+            using (MySqlConnection connection = new MySqlConnection(connectionString))
+            {
+                connection.Open();
+                List<string> tables = new List<string>();
+                using (MySqlCommand cmd = new MySqlCommand("SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_TYPE = 'BASE TABLE'", connection))
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                    while (reader.Read())
+                        tables.Add(reader.GetString(0));
+                string sql = "SET FOREIGN_KEY_CHECKS = 0;";
+                foreach (string table in tables)
+                    sql += " TRUNCATE TABLE `" + table + "`;";
+                using (MySqlCommand cmd = new MySqlCommand(sql + " SET FOREIGN_KEY_CHECKS = 1;", connection))
+                    cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Runs SQL with the values as @p0, @p1…; returns the key it inserted.
+        /// </summary>
+        public static int Sql(string sql, params object[] values)
+        {
+            using (MySqlConnection connection = new MySqlConnection(DAHelper.ConnectionString))
+            using (MySqlCommand cmd = new MySqlCommand(sql, connection))
+            {
+                connection.Open();
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+                return (int)cmd.LastInsertedId;
+            }
         }
     }
 }

@@ -4,6 +4,7 @@ using Calranor.DAHelper;
 using Church.BE;
 using MySqlConnector;
 using Xunit;
+using static Church.Tests.TestDatabase;
 
 namespace Church.Tests.Database
 {
@@ -16,22 +17,6 @@ namespace Church.Tests.Database
         public ChurchesProceduresTests()
         {
             TestDatabase.Connect();
-        }
-
-        /// <summary>
-        /// Runs SQL with the values as @p0, @p1…; returns the key it inserted.
-        /// </summary>
-        private static int Sql(string sql, params object[] values)
-        {
-            using (MySqlConnection connection = new MySqlConnection(DAHelper.ConnectionString))
-            using (MySqlCommand cmd = new MySqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                cmd.ExecuteNonQuery();
-                return (int)cmd.LastInsertedId;
-            }
         }
 
         private static void AssertRefused(int state, DataSet ds, string table, string procedure)
