@@ -279,3 +279,15 @@ CREATE TABLE IF NOT EXISTS GridsColumns (
   PRIMARY KEY (GridID, Name),
   FOREIGN KEY (GridID) REFERENCES Grids (GridID)
 );
+
+-- PersonsList gives a person's columns with the derived ones that the person lists show.
+CREATE OR REPLACE VIEW PersonsList AS
+SELECT P.PersonID, P.AddressID, P.LastName, P.FirstName, P.MaidenName, P.FatherID, P.MotherID,
+  P.BirthDate, TIMESTAMPDIFF(YEAR, P.BirthDate, CURDATE()) AS Ages, P.PlaceOfBirth, P.CNP,
+  P.Series, P.SeriesNumber, P.Sex, P.HomePhone, P.MobilePhone, P.DeathDate, P.Details, P.ChurchID,
+  COALESCE(C.Name, P.ChurchName) AS ChurchName, P.BelongDate,
+  P.DeathDate IS NULL AS IsAlive,
+  EXISTS (SELECT 1 FROM Baptisms B WHERE B.PersonID = P.PersonID) AS IsBaptized,
+  EXISTS (SELECT 1 FROM Members M WHERE M.PersonID = P.PersonID AND M.IsActive) AS IsMember,
+  EXISTS (SELECT 1 FROM HolySpiritBaptisms H WHERE H.PersonID = P.PersonID) AS IsHolySpiritBaptized
+FROM Persons P LEFT JOIN Churches C ON C.ChurchID = P.ChurchID;

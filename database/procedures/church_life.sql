@@ -3,18 +3,6 @@
 -- each Set procedure takes the row state first (4 added, 8 deleted, 16 modified) and returns a
 -- new key through its INOUT key. The church argument of the Gets is a church's id, or NULL for
 -- "another church" (the entries held by no church of ours), except where said.
--- PersonsList gives a person's columns with the derived ones that the person lists show.
-CREATE OR REPLACE VIEW PersonsList AS
-SELECT P.PersonID, P.AddressID, P.LastName, P.FirstName, P.MaidenName, P.FatherID, P.MotherID,
-  P.BirthDate, TIMESTAMPDIFF(YEAR, P.BirthDate, CURDATE()) AS Ages, P.PlaceOfBirth, P.CNP,
-  P.Series, P.SeriesNumber, P.Sex, P.HomePhone, P.MobilePhone, P.DeathDate, P.Details, P.ChurchID,
-  COALESCE(C.Name, P.ChurchName) AS ChurchName, P.BelongDate,
-  P.DeathDate IS NULL AS IsAlive,
-  EXISTS (SELECT 1 FROM Baptisms B WHERE B.PersonID = P.PersonID) AS IsBaptized,
-  EXISTS (SELECT 1 FROM Members M WHERE M.PersonID = P.PersonID AND M.IsActive) AS IsMember,
-  EXISTS (SELECT 1 FROM HolySpiritBaptisms H WHERE H.PersonID = P.PersonID) AS IsHolySpiritBaptized
-FROM Persons P LEFT JOIN Churches C ON C.ChurchID = P.ChurchID;
-
 DELIMITER //
 
 -- The baptisms held in the church, one row for each person baptized.

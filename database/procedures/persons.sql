@@ -1,18 +1,6 @@
 -- One person's record: the person editor (PersonAddEditFrm) and its print copy (PrintPersonFrm)
 -- load it with the Gets below and save it, in one transaction, with the Sets. Each Set takes the
 -- row state first (4 added, 8 deleted, 16 modified) and returns a new key through its INOUT key.
--- PersonsList gives a person's columns with the derived ones that the person lists show.
-CREATE OR REPLACE VIEW PersonsList AS
-SELECT P.PersonID, P.AddressID, P.LastName, P.FirstName, P.MaidenName, P.FatherID, P.MotherID,
-  P.BirthDate, TIMESTAMPDIFF(YEAR, P.BirthDate, CURDATE()) AS Ages, P.PlaceOfBirth, P.CNP,
-  P.Series, P.SeriesNumber, P.Sex, P.HomePhone, P.MobilePhone, P.DeathDate, P.Details, P.ChurchID,
-  COALESCE(C.Name, P.ChurchName) AS ChurchName, P.BelongDate,
-  P.DeathDate IS NULL AS IsAlive,
-  EXISTS (SELECT 1 FROM Baptisms B WHERE B.PersonID = P.PersonID) AS IsBaptized,
-  EXISTS (SELECT 1 FROM Members M WHERE M.PersonID = P.PersonID AND M.IsActive) AS IsMember,
-  EXISTS (SELECT 1 FROM HolySpiritBaptisms H WHERE H.PersonID = P.PersonID) AS IsHolySpiritBaptized
-FROM Persons P LEFT JOIN Churches C ON C.ChurchID = P.ChurchID;
-
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE PersonGet(pPersonID INT)
