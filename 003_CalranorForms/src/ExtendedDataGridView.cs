@@ -321,6 +321,49 @@ namespace Calranor.Forms
 
         #endregion setup context menu
 
+        private BindingSource m_bindingSource;
+        private string m_dataMember = string.Empty;
+
+        protected override void OnDataMemberChanged(EventArgs e)
+        {
+            if (DataMember.Length > 0)
+                m_dataMember = DataMember;
+            base.OnDataMemberChanged(e);
+        }
+
+        /// <summary>
+        /// Under Mono a new data source clears the data member, which keeps its table when the new
+        /// source is a DataSet holding it. Under Mono too, a grid bound to a BindingSource builds
+        /// no columns or rows when the source gets its data or table afterwards, so the grid binds
+        /// again whenever that happens.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            System.Data.DataSet dataSet = DataSource as System.Data.DataSet;
+            if (DataMember.Length == 0 && dataSet != null && dataSet.Tables.Contains(m_dataMember))
+                DataMember = m_dataMember;
+
+            if (m_bindingSource != null)
+            {
+                m_bindingSource.DataSourceChanged -= BindingSource_Changed;
+                m_bindingSource.DataMemberChanged -= BindingSource_Changed;
+            }
+            m_bindingSource = DataSource as BindingSource;
+            if (m_bindingSource != null)
+            {
+                m_bindingSource.DataSourceChanged += BindingSource_Changed;
+                m_bindingSource.DataMemberChanged += BindingSource_Changed;
+            }
+            base.OnDataSourceChanged(e);
+        }
+
+        private void BindingSource_Changed(object sender, EventArgs e)
+        {
+            object source = DataSource;
+            DataSource = null;
+            DataSource = source;
+        }
+
 
         /// <summary>
         /// Overwrite the event handler in order to attach context menu.
