@@ -1,3 +1,5 @@
+using System;
+
 namespace Calranor.Forms
 {
     /// <summary>
@@ -5,13 +7,26 @@ namespace Calranor.Forms
     /// </summary>
     public abstract class AbstractDataGridViewExporter
     {
+        private static readonly Lazy<bool> s_isExcelInstalled = new Lazy<bool>(delegate
+        {
+            try
+            {
+                Excel.Worksheet.CreateApplication();
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        });
+
         /// <summary>
-        /// Whether the grid may offer the export to Excel. No Excel is present: Excel runs only on
-        /// Windows and the export to it is not written yet, so the answer is always false.
+        /// Whether the grid may offer the export to Excel: whether Excel's automation object can be
+        /// created. It is tried once, at the first question.
         /// </summary>
         public static bool IsExcelInstalled
         {
-            get { return false; }
+            get { return s_isExcelInstalled.Value; }
         }
     }
 }

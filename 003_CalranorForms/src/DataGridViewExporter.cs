@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -28,11 +29,20 @@ namespace Calranor.Forms
         }
 
         /// <summary>
-        /// Not available: no Excel is present (IsExcelInstalled is false).
+        /// Writes the header texts and the rows into the first sheet of a new Excel, still hidden.
+        /// It may run on any thread: the grid is read on its own thread, Excel is filled on this one.
         /// </summary>
         public Excel.Worksheet ToExcel()
         {
-            throw new NotSupportedException("Excel nu este instalat.");
+            List<string[]> lines = null;
+            m_dataGridView.Invoke(new MethodInvoker(delegate { lines = Lines(true); }));
+            Excel.Worksheet sheet = new Excel.Worksheet();
+            for (int row = 0; row < lines.Count; row++)
+            {
+                for (int column = 0; column < lines[row].Length; column++)
+                    sheet[row + 1, column + 1] = lines[row][column];
+            }
+            return sheet;
         }
 
         /// <summary>
@@ -70,33 +80,40 @@ namespace Calranor.Forms
             string separator = CultureInfo.CurrentCulture.TextInfo.ListSeparator;
             using (StreamWriter writer = new StreamWriter(fileName, false, Encoding.UTF8))
             {
-                DataGridViewColumn[] columns = m_dataGridView.Columns.Cast<DataGridViewColumn>()
-                    .Where(c => c.Visible || !m_visibleColumnsOnly).OrderBy(c => c.DisplayIndex).ToArray();
-                if (withHeader)
-                    writer.WriteLine(CsvLine(null, columns, separator));
-                foreach (DataGridViewRow row in m_dataGridView.Rows)
-                {
-                    if (!row.IsNewRow)
-                        writer.WriteLine(CsvLine(row, columns, separator));
-                }
+                foreach (string[] values in Lines(withHeader))
+                    writer.WriteLine(CsvLine(values, separator));
             }
         }
 
         /// <summary>
-        /// The values of a row, or the header texts when row is null.
+        /// The texts of the grid, as the user sees them: the header texts first when withHeader is
+        /// set, then those of each row.
         /// </summary>
-        private string CsvLine(DataGridViewRow row, DataGridViewColumn[] columns, string separator)
+        private List<string[]> Lines(bool withHeader)
         {
-            string[] values = new string[columns.Length];
-            for (int i = 0; i < columns.Length; i++)
+            DataGridViewColumn[] columns = m_dataGridView.Columns.Cast<DataGridViewColumn>()
+                .Where(c => c.Visible || !m_visibleColumnsOnly).OrderBy(c => c.DisplayIndex).ToArray();
+            List<string[]> lines = new List<string[]>();
+            if (withHeader)
+                lines.Add(columns.Select(c => c.HeaderText).ToArray());
+            foreach (DataGridViewRow row in m_dataGridView.Rows)
             {
-                string value = row == null ? columns[i].HeaderText : Convert.ToString(row.Cells[columns[i].Index].FormattedValue);
-                // A value holding the separator, a quote or a line break is quoted, its quotes doubled.
-                if (value.Contains(separator) || value.Contains("\"") || value.Contains("\n") || value.Contains("\r"))
-                    value = "\"" + value.Replace("\"", "\"\"") + "\"";
-                values[i] = value;
+                if (!row.IsNewRow)
+                    lines.Add(columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue)).ToArray());
             }
-            return string.Join(separator, values);
+            return lines;
+        }
+
+        /// <summary>
+        /// A line of CSV: a value holding the separator, a quote or a line break is quoted, its
+        /// quotes doubled.
+        /// </summary>
+        private string CsvLine(string[] values, string separator)
+        {
+            return string.Join(separator, values.Select(value =>
+                value.Contains(separator) || value.Contains("\"") || value.Contains("\n") || value.Contains("\r")
+                    ? "\"" + value.Replace("\"", "\"\"") + "\""
+                    : value));
         }
     }
 }

@@ -1,7 +1,11 @@
+using System;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Calranor.Forms;
 using Xunit;
@@ -41,6 +45,53 @@ namespace Church.Tests.Calranor
             for (int i = 0; i < expected.Length; i++)
                 expected[i] = expected[i].Replace(";", separator).Replace("|", separator);
             Assert.Equal(expected, File.ReadAllLines(fileName, Encoding.UTF8));
+            File.Delete(fileName);
+        }
+
+        /// <summary>
+        /// Excel is the stand-in of stubs/Excel, copied beside the tests: made visible, it saves
+        /// the cells it was given and writes where on the console.
+        /// </summary>
+        [Fact]
+        public void ExportInExcelFillsANewSheetWithTheVisibleColumnsAsTheGridShowsThem()
+        {
+            DataTable table = new DataTable("Persons");
+            table.Columns.Add("ID", typeof(int));
+            table.Columns.Add("Nume");
+            table.Columns.Add("Botez", typeof(DateTime));
+            table.Rows.Add(7, "Ion", new DateTime(1990, 5, 1));
+            table.Rows.Add(8, "Maria", DBNull.Value);
+            StringWriter console = new StringWriter();
+            TextWriter output = Console.Out;
+            Console.SetOut(console);
+            try
+            {
+                using (Form frm = new Form())
+                using (ExtendedDataGridView grid = new ExtendedDataGridView())
+                using (ManualResetEvent finished = new ManualResetEvent(false))
+                {
+                    frm.Controls.Add(grid);
+                    grid.DataSource = table;
+                    frm.Show();
+                    grid.Columns["ID"].Visible = false;
+                    grid.Columns["Botez"].DefaultCellStyle.Format = "dd.MM.yyyy";
+                    grid.WorkFinished += delegate { finished.Set(); };
+
+                    // The header menu offers the export, and its item calls ToExcel.
+                    Assert.Contains(grid.Columns[0].HeaderCell.ContextMenuStrip.Items.Cast<ToolStripItem>(), i => i.Text == "&Export in Excel");
+                    grid.ToExcel();
+                    // The export runs on a thread of its own and reads the grid on this one.
+                    for (int i = 0; i < 3000 && !finished.WaitOne(10); i++)
+                        Application.DoEvents();
+                }
+            }
+            finally
+            {
+                Console.SetOut(output);
+            }
+
+            string fileName = Regex.Match(console.ToString(), "saved in (.+)").Groups[1].Value.Trim();
+            Assert.Equal(new[] { "Nume\tBotez", "Ion\t01.05.1990", "Maria\t" }, File.ReadAllLines(fileName, Encoding.UTF8));
             File.Delete(fileName);
         }
     }
