@@ -855,6 +855,26 @@ namespace Church.BE {
             public void SetChurchIDNull() {
                 this[this.tableDepartedPersons.ChurchIDColumn] = global::System.Convert.DBNull;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartureDateNull() {
+                return this.IsNull(this.tableDepartedPersons.DepartureDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnDateNull() {
+                return this.IsNull(this.tableDepartedPersons.ReturnDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartureAddressNull() {
+                return this.IsNull(this.tableDepartedPersons.DepartureAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartureDetailsNull() {
+                return this.IsNull(this.tableDepartedPersons.DepartureDetailsColumn);
+            }
         }
         
         /// <summary>
