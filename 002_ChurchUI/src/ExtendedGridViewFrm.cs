@@ -243,16 +243,7 @@ namespace Church.UI
         public virtual object DataSource
         {
             get { return dataGridView.DataSource; }
-            set
-            {
-                // Mono's grid clears DataMember when it gets a new DataSource; the list forms set
-                // the member first, so it is kept when the new DataSet holds that table.
-                string member = dataGridView.DataMember;
-                dataGridView.DataSource = value;
-                DataSet dataSet = value as DataSet;
-                if (dataSet != null && !string.IsNullOrEmpty(member) && dataSet.Tables.Contains(member))
-                    dataGridView.DataMember = member;
-            }
+            set { dataGridView.DataSource = value; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(false)]
