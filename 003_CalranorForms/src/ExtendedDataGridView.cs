@@ -360,8 +360,38 @@ namespace Calranor.Forms
         private void BindingSource_Changed(object sender, EventArgs e)
         {
             object source = DataSource;
-            DataSource = null;
-            DataSource = source;
+            KeepColumns(delegate
+            {
+                DataSource = null;
+                DataSource = source;
+            });
+        }
+
+        /// <summary>
+        /// Under Mono a grid binds again when its handle is made, as on a tab page first shown.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            KeepColumns(delegate { base.OnHandleCreated(e); });
+        }
+
+        /// <summary>
+        /// Under Mono a grid that binds again builds its columns anew: the new columns get back
+        /// the shown state and captions of the old ones of the same name.
+        /// </summary>
+        private void KeepColumns(Action bind)
+        {
+            Dictionary<string, DataGridViewColumn> columns = new Dictionary<string, DataGridViewColumn>();
+            foreach (DataGridViewColumn column in Columns)
+                columns[column.Name] = column;
+            bind();
+            DataGridViewColumn old;
+            foreach (DataGridViewColumn column in Columns)
+                if (columns.TryGetValue(column.Name, out old) && column != old)
+                {
+                    column.Visible = old.Visible;
+                    column.HeaderText = old.HeaderText;
+                }
         }
 
 
