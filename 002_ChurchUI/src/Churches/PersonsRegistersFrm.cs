@@ -615,6 +615,7 @@ namespace Church.UI.Churches
                         as RegistersBE.ChurchRegistersPersonsRow;
 
                     _person.IsActive = false;
+                    _person.InactiveDate = DateTime.Today;
 
                     Save();
                 }
