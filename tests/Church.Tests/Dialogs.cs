@@ -49,7 +49,12 @@ namespace Church.Tests
                     form.DialogResult = MessageAnswer;
                 }
                 else if (answers.Count > 0)
-                    answers.Dequeue()(form);
+                {
+                    // Run after this tick: Mono's timer does not tick again while its handler
+                    // runs, so a message box that the answer opens would never be closed.
+                    Action<Form> answer = answers.Dequeue();
+                    form.BeginInvoke((MethodInvoker)(() => answer(form)));
+                }
                 else
                     form.DialogResult = DialogResult.Cancel;
             }
