@@ -50,6 +50,14 @@ namespace Church.Tests.UI
             });
         }
 
+        /// <summary>
+        /// Persoane, Registre and Rapoarte, enabled or not.
+        /// </summary>
+        private static bool[] GatedMenus(MainFrm main)
+        {
+            return new[] { 1, 2, 3 }.Select(i => main.Menu.MenuItems[i].Enabled).ToArray();
+        }
+
         [Fact]
         public void ChurchesAreAddedEditedAndDeletedAndTheMenusFollowTheMainChurch()
         {
@@ -64,7 +72,7 @@ namespace Church.Tests.UI
                     Dialogs.Click(frm, "btnAdd");
                     Assert.Empty(d.Messages);
                 }
-                Assert.True(main.Menu.MenuItems[1].Enabled);
+                Assert.Equal(new[] { true, true, true }, GatedMenus(main));
                 using (Dialogs d = FillChurch("Filia Nord", "", true))
                     Dialogs.Click(frm, "btnAdd");
                 // The new branch is the current row: Modifica edits it.
@@ -89,7 +97,7 @@ namespace Church.Tests.UI
                 }
                 Assert.Empty(Churches());
                 Assert.Equal(0, grid.RowCount);
-                Assert.False(main.Menu.MenuItems[1].Enabled);
+                Assert.Equal(new[] { false, false, false }, GatedMenus(main));
             }
             finally
             {
