@@ -18,6 +18,8 @@ namespace Church.Tests
         private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
         private readonly HashSet<Form> seen = new HashSet<Form>();
 
+        private Exception failure;
+
         public readonly List<string> Messages = new List<string>();
         public DialogResult MessageAnswer = DialogResult.OK;
 
@@ -53,7 +55,12 @@ namespace Church.Tests
                     // Run after this tick: Mono's timer does not tick again while its handler
                     // runs, so a message box that the answer opens would never be closed.
                     Action<Form> answer = answers.Dequeue();
-                    form.BeginInvoke((MethodInvoker)(() => answer(form)));
+                    form.BeginInvoke((MethodInvoker)delegate
+                    {
+                        // A failing answer closes its dialog, so the test ends and reports it.
+                        try { answer(form); }
+                        catch (Exception ex) { failure = failure ?? ex; form.DialogResult = DialogResult.Cancel; }
+                    });
                 }
                 else
                     form.DialogResult = DialogResult.Cancel;
@@ -79,6 +86,8 @@ namespace Church.Tests
         public void Dispose()
         {
             timer.Dispose();
+            if (failure != null)
+                throw new InvalidOperationException("A dialog's answer failed", failure);
         }
     }
 }
