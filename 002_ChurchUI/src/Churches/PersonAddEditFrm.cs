@@ -429,9 +429,9 @@ namespace Church.UI.Churches
                     
                     if (!row.IsChurchIDNull())
                     {
-                        // This compares the form's churchID, not row.ChurchID, with the main
-                        // church. For an edit, churchID came from the first membership row.
-                        if (Convert.ToInt32(churchID) == mainChurchRow.ChurchID)
+                        // The person's own church chooses the option, as the branch below
+                        // does; the list's filter may be another church, or none.
+                        if (row.ChurchID == mainChurchRow.ChurchID)
                             this.rbMainChurch.Checked = true;
                         else
                         {
