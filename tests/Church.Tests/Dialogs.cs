@@ -49,7 +49,22 @@ namespace Church.Tests
                     form.DialogResult = MessageAnswer;
                 }
                 else if (answers.Count > 0)
-                    answers.Dequeue()(form);
+                {
+                    // Run after this tick: Mono's timer does not tick again while its handler
+                    // runs, so a message box that the answer opens would never be closed.
+                    Action<Form> answer = answers.Dequeue();
+                    form.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        // A dialog that its answer leaves open (its save refused) is cancelled,
+                        // so that a test fails there instead of waiting on it.
+                        try { answer(form); }
+                        finally
+                        {
+                            if (form.DialogResult == DialogResult.None)
+                                form.DialogResult = DialogResult.Cancel;
+                        }
+                    }));
+                }
                 else
                     form.DialogResult = DialogResult.Cancel;
             }
