@@ -57,9 +57,15 @@ namespace Church.Tests
                     Action<Form> answer = answers.Dequeue();
                     form.BeginInvoke((MethodInvoker)delegate
                     {
-                        // A failing answer closes its dialog, so the test ends and reports it.
+                        // A failing answer fails the test, and a dialog that its answer leaves
+                        // open (its save refused) is cancelled, so no test waits on it.
                         try { answer(form); }
-                        catch (Exception ex) { failure = failure ?? ex; form.DialogResult = DialogResult.Cancel; }
+                        catch (Exception ex) { failure = failure ?? ex; }
+                        finally
+                        {
+                            if (form.DialogResult == DialogResult.None)
+                                form.DialogResult = DialogResult.Cancel;
+                        }
                     });
                 }
                 else
