@@ -106,7 +106,8 @@ namespace Church.UI
                 {
                     row.Name = column.Name;
                     row.HeaderText = column.HeaderText;
-                    row.Visible = column.Visible && !HideColumns.Contains(column.Name);
+                    // A grid whose columns are all offered in its menu has no HideColumns list.
+                    row.Visible = column.Visible && (HideColumns == null || !HideColumns.Contains(column.Name));
                     row.DisplayIndex = column.DisplayIndex;
                     row.Width = column.Width;
                 }

@@ -72,6 +72,10 @@ namespace Calranor.Forms
             m_withSubTitle = withSubTitle;
 
             printDocument.BeginPrint += new PrintEventHandler(printDocument_BeginPrint);
+            // Under Mono a print preview leaves its own controller on the document, and the next
+            // print or preview of the document would draw into that old preview: each print
+            // starts from the standard controller.
+            printDocument.PrintController = new StandardPrintController();
         }
 
         #region properties

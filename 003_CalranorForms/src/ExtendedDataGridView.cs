@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
 using System.ComponentModel;
@@ -377,6 +378,18 @@ namespace Calranor.Forms
             e.Column.HeaderCell.ContextMenuStrip = this.menuColumnHeader;
             MenuOpening(null, new System.ComponentModel.CancelEventArgs());
         }
+
+        /// <summary>
+        /// Under Mono the grid never shows a cell's ContextMenuStrip, and a right click on a
+        /// column header sorts as a left one does: the right click opens the header menu instead.
+        /// </summary>
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                menuColumnHeader.Show(this, PointToClient(Control.MousePosition));
+            else
+                base.OnColumnHeaderMouseClick(e);
+        }
         /// <summary>
         /// Get header text or, if no header text, get button column text
         /// </summary>
@@ -577,7 +590,8 @@ namespace Calranor.Forms
                         {
                             // A column can be hidden only while more than one is visible, so at
                             // least one column always stays visible. Showing is always allowed.
-                            if (!item.Checked || Columns.GetColumnCount(DataGridViewElementStates.Visible) > 1)
+                            // Mono's GetColumnCount always answers 0, so the columns are counted here.
+                            if (!item.Checked || Columns.Cast<DataGridViewColumn>().Count(c => c.Visible) > 1)
                             {
                                 DataGridViewColumn col = item.Tag as DataGridViewColumn;
                                 col.Visible = !item.Checked;
