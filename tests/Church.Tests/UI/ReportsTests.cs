@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
@@ -124,18 +125,25 @@ namespace Church.Tests.UI
         private static string[] Summary(Form frm, string items, string value)
         {
             string[] rows = null;
+            List<string> saveMessages = null;
             using (Dialogs dialogs = new Dialogs().Then<Form>(summary =>
             {
                 DataGridView grid = Dialogs.Find<DataGridView>(summary, "dataGridView");
                 rows = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[items].Value + " " + r.Cells[value].Value).ToArray();
-                HeaderMenu(grid, items, "&Salvare Coloane");
-                HeaderMenu(grid, items, "&Salvare Coloane");
+                // A driver of its own answers what this modal dialog opens.
+                using (Dialogs saves = new Dialogs())
+                {
+                    HeaderMenu(grid, items, "&Salvare Coloane");
+                    HeaderMenu(grid, items, "&Salvare Coloane");
+                    saveMessages = saves.Messages;
+                }
                 summary.Close();
             }))
             {
                 Dialogs.Click(frm, "btnReport");
                 Assert.Empty(dialogs.Messages);
             }
+            Assert.Empty(saveMessages);
             return rows;
         }
 
