@@ -365,6 +365,25 @@ namespace Calranor.Forms
             DataSource = source;
         }
 
+        /// <summary>
+        /// Under Mono a grid binds again when its handle is made, which builds its columns anew: a
+        /// grid set up before it is first shown (on a tab not opened yet) keeps its columns' setup.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            List<DataGridViewColumn> columns = Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList();
+            base.OnHandleCreated(e);
+            foreach (DataGridViewColumn column in columns)
+            {
+                if (Columns.Contains(column.Name) && Columns[column.Name] != column)
+                {
+                    Columns[column.Name].HeaderText = column.HeaderText;
+                    Columns[column.Name].Visible = column.Visible;
+                    Columns[column.Name].DisplayIndex = column.DisplayIndex;
+                }
+            }
+        }
+
 
         /// <summary>
         /// Overwrite the event handler in order to attach context menu.

@@ -87,6 +87,11 @@ namespace Church.Tests.UI
                 .Select(r => Convert.ToString(r.Cells[column].Value)).OrderBy(n => n));
         }
 
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
         private static void Invoke(object target, string method, params object[] args)
         {
             target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
@@ -153,14 +158,22 @@ namespace Church.Tests.UI
         private static int SheetPages(Form frm, string button)
         {
             int pages = 0;
+            string[] keysShown = null;
             using (Dialogs dialogs = new Dialogs()
-                .Then<Form>(sheet => Dialogs.Click(sheet, "btnSave"))
+                .Then<Form>(sheet =>
+                {
+                    // The sheet's grids print the columns they show, its tabs' grids too: no key among them.
+                    keysShown = Descendants(sheet).OfType<DataGridView>().SelectMany(g => g.Columns.Cast<DataGridViewColumn>())
+                        .Where(c => c.Visible && c.Name.EndsWith("ID")).Select(c => c.Name).ToArray();
+                    Dialogs.Click(sheet, "btnSave");
+                })
                 .Then<Form>(printer => printer.DialogResult = DialogResult.OK)
                 .Then<Form>(preview => pages = Pages(preview).Length))
             {
                 Dialogs.Click(frm, button);
                 Assert.Equal(new[] { "Doriti ca pagina sa fie centrata?" }, dialogs.Messages);
             }
+            Assert.Empty(keysShown);
             return pages;
         }
 
