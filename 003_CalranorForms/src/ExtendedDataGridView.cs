@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
 using System.ComponentModel;
@@ -394,6 +395,25 @@ namespace Calranor.Forms
                 }
         }
 
+        /// <summary>
+        /// Under Mono a grid binds again when its handle is made, which builds its columns anew: a
+        /// grid set up before it is first shown (on a tab not opened yet) keeps its columns' setup.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            List<DataGridViewColumn> columns = Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList();
+            base.OnHandleCreated(e);
+            foreach (DataGridViewColumn column in columns)
+            {
+                if (Columns.Contains(column.Name) && Columns[column.Name] != column)
+                {
+                    Columns[column.Name].HeaderText = column.HeaderText;
+                    Columns[column.Name].Visible = column.Visible;
+                    Columns[column.Name].DisplayIndex = column.DisplayIndex;
+                }
+            }
+        }
+
 
         /// <summary>
         /// Overwrite the event handler in order to attach context menu.
@@ -406,6 +426,18 @@ namespace Calranor.Forms
             // Rebuilds the item list at once so the shared menu already lists the new column.
             e.Column.HeaderCell.ContextMenuStrip = this.menuColumnHeader;
             MenuOpening(null, new System.ComponentModel.CancelEventArgs());
+        }
+
+        /// <summary>
+        /// Under Mono the grid never shows a cell's ContextMenuStrip, and a right click on a
+        /// column header sorts as a left one does: the right click opens the header menu instead.
+        /// </summary>
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                menuColumnHeader.Show(this, PointToClient(Control.MousePosition));
+            else
+                base.OnColumnHeaderMouseClick(e);
         }
         /// <summary>
         /// Get header text or, if no header text, get button column text
@@ -607,7 +639,8 @@ namespace Calranor.Forms
                         {
                             // A column can be hidden only while more than one is visible, so at
                             // least one column always stays visible. Showing is always allowed.
-                            if (!item.Checked || Columns.GetColumnCount(DataGridViewElementStates.Visible) > 1)
+                            // Mono's GetColumnCount always answers 0, so the columns are counted here.
+                            if (!item.Checked || Columns.Cast<DataGridViewColumn>().Count(c => c.Visible) > 1)
                             {
                                 DataGridViewColumn col = item.Tag as DataGridViewColumn;
                                 col.Visible = !item.Checked;
