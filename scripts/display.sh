@@ -6,3 +6,5 @@ if [ -z "$DISPLAY" ]; then
     for i in $(seq 50); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.1; done
   fi
 fi
+# Mono's file dialogs open on the desktop folder and complain when it is missing.
+mkdir -p "$HOME/Desktop"

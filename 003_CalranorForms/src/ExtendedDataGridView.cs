@@ -378,31 +378,12 @@ namespace Calranor.Forms
 
         /// <summary>
         /// Under Mono a grid that binds again builds its columns anew: the new columns get back
-        /// the shown state and captions of the old ones of the same name.
+        /// the captions, shown state and order of the old ones of the same name.
         /// </summary>
         private void KeepColumns(Action bind)
         {
-            Dictionary<string, DataGridViewColumn> columns = new Dictionary<string, DataGridViewColumn>();
-            foreach (DataGridViewColumn column in Columns)
-                columns[column.Name] = column;
-            bind();
-            DataGridViewColumn old;
-            foreach (DataGridViewColumn column in Columns)
-                if (columns.TryGetValue(column.Name, out old) && column != old)
-                {
-                    column.Visible = old.Visible;
-                    column.HeaderText = old.HeaderText;
-                }
-        }
-
-        /// <summary>
-        /// Under Mono a grid binds again when its handle is made, which builds its columns anew: a
-        /// grid set up before it is first shown (on a tab not opened yet) keeps its columns' setup.
-        /// </summary>
-        protected override void OnHandleCreated(EventArgs e)
-        {
             List<DataGridViewColumn> columns = Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList();
-            base.OnHandleCreated(e);
+            bind();
             foreach (DataGridViewColumn column in columns)
             {
                 if (Columns.Contains(column.Name) && Columns[column.Name] != column)
