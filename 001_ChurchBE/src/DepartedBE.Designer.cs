@@ -1054,6 +1054,11 @@ namespace Church.BE {
             public bool IsChurchNameNull() {
                 return this.IsNull(this.tableChurchPersons.ChurchNameColumn);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDetailsNull() {
+                return this.IsNull(this.tableChurchPersons.DetailsColumn);
+            }
         }
     }
 }

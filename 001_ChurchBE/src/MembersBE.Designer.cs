@@ -935,6 +935,11 @@ namespace Church.BE {
             public bool IsAgesNull() {
                 return this.IsNull(this.tableBaptizedPersons.AgesColumn);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDetailsNull() {
+                return this.IsNull(this.tableBaptizedPersons.DetailsColumn);
+            }
         }
     }
 }

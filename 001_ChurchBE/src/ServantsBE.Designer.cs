@@ -781,6 +781,21 @@ namespace Church.BE {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PersonID {
+                get {
+                    try {
+                        return ((int)(this[this.tableServants.PersonIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PersonID\' in table \'Servants\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableServants.PersonIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastName {
                 get {
                     return ((string)(this[this.tableServants.LastNameColumn]));
@@ -1057,6 +1072,11 @@ namespace Church.BE {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChurchNameNull() {
                 return this.IsNull(this.tableBaptizedPersons.ChurchNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDetailsNull() {
+                return this.IsNull(this.tableBaptizedPersons.DetailsColumn);
             }
         }
     }

@@ -1022,6 +1022,11 @@ namespace Church.BE {
             public bool IsChurchNameNull() {
                 return this.IsNull(this.tableChurchPersons.ChurchNameColumn);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDetailsNull() {
+                return this.IsNull(this.tableChurchPersons.DetailsColumn);
+            }
         }
     }
 }

@@ -325,7 +325,8 @@ namespace Church.UI.Churches {
           row.Ages= svRow.Ages;
         else
           row.SetAgesNull();
-        row.Details= svRow.Details;
+        if(!svRow.IsDetailsNull())
+          row.Details= svRow.Details;
         if(!svRow.IsChurchIDNull())
           row.ChurchID= svRow.ChurchID;
         else
@@ -439,7 +440,7 @@ namespace Church.UI.Churches {
     /// </summary>
     private void OnInactive(object sender, EventArgs e) {
       try {
-        if(this.personsBindingSource.Count < 1 || this.personsBindingSource.Current == null)
+        if(this.departedBindingSource.Count < 1 || this.departedBindingSource.Current == null)
           return;
 
         DepartedBE.DepartedPersonsRow

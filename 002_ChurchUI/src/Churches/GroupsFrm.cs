@@ -879,7 +879,7 @@ namespace Church.UI.Churches
             try
             {
 
-                if (personsBindingSource.Count < 1 || personsBindingSource.Current == null) return;
+                if (groupsBindingSource.Count < 1 || groupsBindingSource.Current == null) return;
 
 
                 GroupsBE.ChurchGroupsPersonsRow groupPersonRow = (((DataRowView)groupsBindingSource.Current).Row) as Church.BE.GroupsBE.ChurchGroupsPersonsRow;

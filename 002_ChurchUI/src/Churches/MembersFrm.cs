@@ -327,7 +327,7 @@ namespace Church.UI.Churches
                 else member.SetBirthDateNull();
                 if (!bapPerson.IsAgesNull()) member.Ages = bapPerson.Ages;
                 else member.SetAgesNull();
-                member.Details = bapPerson.Details;
+                if (!bapPerson.IsDetailsNull()) member.Details = bapPerson.Details;
 
                 ((MembersBE)membersBindingSource.DataSource).Members.AddMembersRow(member);
 

@@ -711,6 +711,7 @@ namespace Church.UI.Churches
                 srow.ServantBecomeDate = Helper.DateTime2Date(f.servantBecomeDate);
                 srow.ServantDetails = f.servantDetails;
                 srow.ServantID= bprow.PersonID;
+                srow.PersonID = bprow.PersonID;
                 srow.FirstName = bprow.FirstName;
                 srow.LastName = bprow.LastName;
                 srow.Sex = bprow.Sex;
@@ -735,7 +736,10 @@ namespace Church.UI.Churches
                     srow.SetAgesNull();
                 }
 
-                srow.Details = bprow.Details;
+                if (!bprow.IsDetailsNull())
+                {
+                    srow.Details = bprow.Details;
+                }
 
                 if (churchID != DBNull.Value)
                 {

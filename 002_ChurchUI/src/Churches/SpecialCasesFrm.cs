@@ -373,7 +373,8 @@ namespace Church.UI.Churches
                 else
                     newRow.SetAgesNull();
 
-                newRow.Details = cp.Details;
+                if (!cp.IsDetailsNull())
+                    newRow.Details = cp.Details;
 
                 if (!cp.IsChurchIDNull())
                     newRow.ChurchID = cp.ChurchID;
