@@ -49,7 +49,13 @@ namespace Church.Tests
                     form.DialogResult = MessageAnswer;
                 }
                 else if (answers.Count > 0)
-                    answers.Dequeue()(form);
+                {
+                    // Run after this tick: Mono fires no tick while one runs, so a message box
+                    // that the answer opens (a refusal) would wait forever.
+                    Action<Form> answer = answers.Dequeue();
+                    Form dialog = form;
+                    form.BeginInvoke(new Action(() => answer(dialog)));
+                }
                 else
                     form.DialogResult = DialogResult.Cancel;
             }
