@@ -364,6 +364,18 @@ namespace Calranor.Forms
             DataSource = source;
         }
 
+        /// <summary>
+        /// Under Mono a click on a row's header selects the row without making it the current one,
+        /// so the forms, which act on the current row, would act on another row.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && FirstDisplayedScrollingColumnIndex >= 0)
+                CurrentCell = this[FirstDisplayedScrollingColumnIndex, hit.RowIndex];
+        }
+
 
         /// <summary>
         /// Overwrite the event handler in order to attach context menu.
