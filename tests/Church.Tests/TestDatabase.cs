@@ -41,14 +41,26 @@ namespace Church.Tests
         /// </summary>
         public static int Sql(string sql, params object[] values)
         {
+            return Convert.ToInt32(Run(sql, values, cmd => { cmd.ExecuteNonQuery(); return cmd.LastInsertedId; }));
+        }
+
+        /// <summary>
+        /// Runs SQL with the values as @p0, @p1…; returns the first column of its first row.
+        /// </summary>
+        public static object Scalar(string sql, params object[] values)
+        {
+            return Run(sql, values, cmd => cmd.ExecuteScalar());
+        }
+
+        private static object Run(string sql, object[] values, Func<MySqlCommand, object> action)
+        {
             using (MySqlConnection connection = new MySqlConnection(DAHelper.ConnectionString))
             using (MySqlCommand cmd = new MySqlCommand(sql, connection))
             {
                 connection.Open();
                 for (int i = 0; i < values.Length; i++)
                     cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                cmd.ExecuteNonQuery();
-                return (int)cmd.LastInsertedId;
+                return action(cmd);
             }
         }
     }

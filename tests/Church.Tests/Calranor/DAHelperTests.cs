@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using Calranor.DAHelper;
-using MySqlConnector;
 using Xunit;
 
 namespace Church.Tests.Calranor
@@ -115,13 +114,7 @@ namespace Church.Tests.Calranor
         public void DeleteOfADistrictThatAnAddressHasIsRefusedWithState6()
         {
             int id = Insert("Podgoria");
-            using (MySqlConnection connection = new MySqlConnection(DAHelper.ConnectionString))
-            using (MySqlCommand cmd = new MySqlCommand("INSERT INTO Addresses (DistrictID, Address) VALUES (@district, 'Str. Viilor 3')", connection))
-            {
-                connection.Open();
-                cmd.Parameters.AddWithValue("@district", id);
-                cmd.ExecuteNonQuery();
-            }
+            TestDatabase.Sql("INSERT INTO Addresses (DistrictID, Address) VALUES (@p0, 'Str. Viilor 3')", id);
             DataTable table = Get(id);
             table.Rows[0].Delete();
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Calranor.DAHelper;
 using Church.BE;
-using MySqlConnector;
 using Xunit;
 
 namespace Church.Tests.Database
@@ -18,34 +17,14 @@ namespace Church.Tests.Database
             TestDatabase.Connect();
         }
 
-        /// <summary>
-        /// Runs SQL with the values as @p0, @p1…; returns the first column of its first row.
-        /// </summary>
-        private static object Sql(string sql, params object[] values)
-        {
-            using (MySqlConnection connection = new MySqlConnection(DAHelper.ConnectionString))
-            using (MySqlCommand cmd = new MySqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        private static int Insert(string sql, params object[] values)
-        {
-            return Convert.ToInt32(Sql(sql + "; SELECT LAST_INSERT_ID()", values));
-        }
-
         private static int AddChurch(string name)
         {
-            return Insert("INSERT INTO Churches (Name, IsChild) VALUES (@p0, 1)", name);
+            return TestDatabase.Sql("INSERT INTO Churches (Name, IsChild) VALUES (@p0, 1)", name);
         }
 
         private static int AddPerson(string lastName, string firstName, bool sex, object churchID)
         {
-            return Insert("INSERT INTO Persons (LastName, FirstName, Sex, ChurchID) VALUES (@p0, @p1, @p2, @p3)",
+            return TestDatabase.Sql("INSERT INTO Persons (LastName, FirstName, Sex, ChurchID) VALUES (@p0, @p1, @p2, @p3)",
                 lastName, firstName, sex, churchID);
         }
 
@@ -141,7 +120,7 @@ namespace Church.Tests.Database
             Assert.Equal(new object[] { transferOut.TransferID, transferIn.TransferID },
                 new[] { history.TransferredPersons.Rows[0]["TransferID"], history.TransferredPersons.Rows[1]["TransferID"] });
             Assert.Equal(vale, history.TransferredPersons.Rows[1]["ChurchID"]);
-            Assert.Equal(new DateTime(2023, 9, 10), Sql("SELECT BelongDate FROM Persons WHERE PersonID = @p0", person));
+            Assert.Equal(new DateTime(2023, 9, 10), TestDatabase.Scalar("SELECT BelongDate FROM Persons WHERE PersonID = @p0", person));
         }
 
         private static RegistersBE GetRegister(string table, string procedure, params object[] args)
@@ -155,8 +134,8 @@ namespace Church.Tests.Database
         public void NextRegisterNumberFollowsTheHighestNumberOfTheRegister()
         {
             int church = AddChurch("Filia Poiana");
-            int type = Insert("INSERT INTO RegistersTypes (Name) VALUES ('Registrul membrilor')");
-            int otherType = Insert("INSERT INTO RegistersTypes (Name) VALUES ('Registrul copiilor')");
+            int type = TestDatabase.Sql("INSERT INTO RegistersTypes (Name) VALUES ('Registrul membrilor')");
+            int otherType = TestDatabase.Sql("INSERT INTO RegistersTypes (Name) VALUES ('Registrul copiilor')");
             int husband = AddPerson("Stan", "Petru", true, church);
             Assert.Equal(DBNull.Value, DAHelper.ExecuteScalar("MaxPersonsRegisterNoGet", church, type));
 
@@ -191,9 +170,9 @@ namespace Church.Tests.Database
 
             // A family with a child, entered as number 7 as FamiliesRegistersFrm saves it.
             int wife = AddPerson("Stan", "Ioana", false, church);
-            int marriage = Insert("INSERT INTO Marriages (HusbandID, WifeID) VALUES (@p0, @p1)", husband, wife);
-            Insert("INSERT INTO Persons (LastName, FirstName, Sex, FatherID) VALUES ('Stan', 'Mihai', 1, @p0)", husband);
-            int familiesType = Insert("INSERT INTO FamiliesRegistersTypes (Name) VALUES ('Registrul familiilor')");
+            int marriage = TestDatabase.Sql("INSERT INTO Marriages (HusbandID, WifeID) VALUES (@p0, @p1)", husband, wife);
+            TestDatabase.Sql("INSERT INTO Persons (LastName, FirstName, Sex, FatherID) VALUES ('Stan', 'Mihai', 1, @p0)", husband);
+            int familiesType = TestDatabase.Sql("INSERT INTO FamiliesRegistersTypes (Name) VALUES ('Registrul familiilor')");
             Assert.Equal(DBNull.Value, DAHelper.ExecuteScalar("MaxFamiliesRegisterNoGet", church, familiesType));
             be = GetRegister("ChurchRegistersFamilies", "ChurchRegistersFamiliesGet", church, familiesType);
             DAHelper.FillDataSet(be, "Families", "FamiliesGet");

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using Calranor.DAHelper;
 using Church.BE;
-using MySqlConnector;
 using Xunit;
 
 namespace Church.Tests.Database
@@ -20,22 +19,9 @@ namespace Church.Tests.Database
             TestDatabase.Connect();
         }
 
-        private static long Execute(string sql, params object[] values)
-        {
-            using (MySqlConnection connection = new MySqlConnection(DAHelper.ConnectionString))
-            using (MySqlCommand cmd = new MySqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                object scalar = cmd.ExecuteScalar();
-                return scalar is long ? (long)scalar : cmd.LastInsertedId;
-            }
-        }
-
         private static int Church(string name)
         {
-            return (int)Execute("INSERT INTO Churches (Name, IsChild) VALUES (@p0, 1)", name);
+            return TestDatabase.Sql("INSERT INTO Churches (Name, IsChild) VALUES (@p0, 1)", name);
         }
 
         private static ChurchesBE.PersonsRow NewPerson(ChurchesBE be, string lastName, bool sex, object churchID)
@@ -167,7 +153,7 @@ namespace Church.Tests.Database
             DAHelper.UpdateDataSet(list, "ChurchPersonsAll", "PersonsSet");
 
             Assert.Equal(0, Load(personID).Persons.Count);
-            Assert.Equal(0L, Execute("SELECT (SELECT COUNT(*) FROM Baptisms WHERE PersonID = @p0) + (SELECT COUNT(*) FROM Members WHERE PersonID = @p0)"
+            Assert.Equal(0L, TestDatabase.Scalar("SELECT (SELECT COUNT(*) FROM Baptisms WHERE PersonID = @p0) + (SELECT COUNT(*) FROM Members WHERE PersonID = @p0)"
                 + " + (SELECT COUNT(*) FROM Addresses WHERE AddressID = @p1)", personID, addressID));
         }
 
