@@ -3,7 +3,10 @@
 # to /dev/null, and points the program at it through CUPS_SERVER.
 cups_root=/tmp/church-cups
 export CUPS_SERVER=$cups_root/cups.sock
-if ! [ -S "$CUPS_SERVER" ]; then
+# It runs when the process it was started as is alive; a socket left by a stopped one doesn't count.
+cups_pid=$(cat $cups_root/cupsd.pid 2>/dev/null || true)
+if ! { [ -n "$cups_pid" ] && [ -d "/proc/$cups_pid" ]; }; then
+  rm -f "$CUPS_SERVER"
   mkdir -p $cups_root/spool $cups_root/tmp $cups_root/cache $cups_root/state $cups_root/log
   cat > $cups_root/cups-files.conf <<CONF
 ServerRoot $cups_root
@@ -32,6 +35,7 @@ State Idle
 Accepting Yes
 </DefaultPrinter>
 CONF
-  /usr/sbin/cupsd -c $cups_root/cupsd.conf -s $cups_root/cups-files.conf
+  setsid /usr/sbin/cupsd -f -c $cups_root/cupsd.conf -s $cups_root/cups-files.conf </dev/null >/dev/null 2>&1 &
+  echo $! > $cups_root/cupsd.pid
   for i in $(seq 50); do [ -S "$CUPS_SERVER" ] && break; sleep 0.1; done
 fi
