@@ -348,12 +348,14 @@ namespace Calranor.Forms
             {
                 m_bindingSource.DataSourceChanged -= BindingSource_Changed;
                 m_bindingSource.DataMemberChanged -= BindingSource_Changed;
+                m_bindingSource.CurrencyManager.MetaDataChanged -= CurrencyManager_MetaDataChanged;
             }
             m_bindingSource = DataSource as BindingSource;
             if (m_bindingSource != null)
             {
                 m_bindingSource.DataSourceChanged += BindingSource_Changed;
                 m_bindingSource.DataMemberChanged += BindingSource_Changed;
+                m_bindingSource.CurrencyManager.MetaDataChanged += CurrencyManager_MetaDataChanged;
             }
             base.OnDataSourceChanged(e);
         }
@@ -366,6 +368,18 @@ namespace Calranor.Forms
                 DataSource = null;
                 DataSource = source;
             });
+        }
+
+        /// <summary>
+        /// Under Mono a binding source given a shorter list keeps its old position while the grid
+        /// builds the new rows, and the grid fails on that row: the position is first brought
+        /// within the new list (this event comes before the grid hears of the new list).
+        /// </summary>
+        private void CurrencyManager_MetaDataChanged(object sender, EventArgs e)
+        {
+            CurrencyManager manager = (CurrencyManager)sender;
+            if (manager.Position >= manager.Count)
+                manager.Refresh();
         }
 
         /// <summary>

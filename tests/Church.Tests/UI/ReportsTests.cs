@@ -232,6 +232,28 @@ namespace Church.Tests.UI
         }
 
         [Fact]
+        public void ChurchFilterSwitchedToAShorterListWhileALowerRowIsCurrentLeavesAValidCurrentRow()
+        {
+            ChurchLife();
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Form frm = Open("&Persoane", "Persoane &Nebotezate");
+                try
+                {
+                    DataGridView grid = Dialogs.Find<DataGridView>(frm, "dataGridView");
+                    grid.CurrentCell = grid.Rows[1].Cells["FirstName"];
+                    Dialogs.Find<RadioButton>(frm, "rbOtherChurch").Checked = true;
+                    Assert.Equal("Gheorghe", grid.CurrentRow.Cells["FirstName"].Value);
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    frm.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void MembersAgeReportCountsTheFilteredRowsAndThePersonSheetPreviews()
         {
             ChurchLife();
