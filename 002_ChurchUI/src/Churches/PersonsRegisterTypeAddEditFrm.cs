@@ -94,7 +94,7 @@ namespace Church.UI.Churches
 				m_errorProvider.SetError(this.txtName, string.Empty);
 			}
 
-			// OK returns Cancel so the dialog stays open for correction; Cancel returns
+			// OK returns FixErrors so the dialog stays open for correction; Cancel returns
 			// CancelOperation.
 			if (!isValid)
 			{
@@ -103,7 +103,7 @@ namespace Church.UI.Churches
 				{
 					return Calranor.Forms.ValidationResult.CancelOperation;
 				}
-				return Calranor.Forms.ValidationResult.Cancel;
+				return Calranor.Forms.ValidationResult.FixErrors;
 			}
 
 			return oResult;

@@ -161,7 +161,7 @@ namespace Church.UI.Reports
             object churchID = DBNull.Value;
             if (this.rbChurch.Checked)
                 churchID = this.mainChurchID;
-            else if (this.cbChildrenChurches.Items.Count > 0 && this.cbChildrenChurches.SelectedValue != null)
+            else if (this.rbChildrenChurches.Checked && this.cbChildrenChurches.Items.Count > 0 && this.cbChildrenChurches.SelectedValue != null)
                 churchID = Convert.ToInt32(this.cbChildrenChurches.SelectedValue);
 
             //Disable data filtering

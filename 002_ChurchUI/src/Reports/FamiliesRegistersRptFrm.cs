@@ -222,7 +222,7 @@ namespace Church.UI.Reports
                 churchID = this.mainChurchID;
                 churchName = this.txtMainChurch.Text;
             }
-            else if (this.cbChildrenChurches.Items.Count > 0 && this.cbChildrenChurches.SelectedValue != null)
+            else if (this.rbChildrenChurches.Checked && this.cbChildrenChurches.Items.Count > 0 && this.cbChildrenChurches.SelectedValue != null)
             {
                 // The child church's SelectedValue is converted to int before being passed on.
                 churchID = Convert.ToInt32(this.cbChildrenChurches.SelectedValue);

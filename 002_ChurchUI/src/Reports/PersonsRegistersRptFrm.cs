@@ -196,7 +196,7 @@ namespace Church.UI.Reports
 				churchID = mainChurchID;
 				churchName = txtMainChurch.Text;
 			}
-			else if ((cbChildrenChurches.Items.Count > 0) && (cbChildrenChurches.SelectedValue != null))
+			else if (rbChildrenChurches.Checked && (cbChildrenChurches.Items.Count > 0) && (cbChildrenChurches.SelectedValue != null))
 			{
 				churchID = Convert.ToInt32(cbChildrenChurches.SelectedValue);
 				churchName = cbChildrenChurches.Text;

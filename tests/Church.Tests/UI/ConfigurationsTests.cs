@@ -31,7 +31,8 @@ namespace Church.Tests.UI
         }
 
         /// <summary>
-        /// Answers the list's dialog with a name; a refused save leaves it with Iesire.
+        /// Answers the list's dialog with a name; an empty one is refused and the warning's OK
+        /// leaves the dialog open for correction, which is then left with Iesire.
         /// </summary>
         private static Dialogs FillName(string name)
         {
@@ -39,8 +40,11 @@ namespace Church.Tests.UI
             {
                 Dialogs.Find<TextBox>(d, "txtName").Text = name;
                 Dialogs.Click(d, "btnSave");
-                if (d.DialogResult == DialogResult.None)
+                if (name.Length == 0)
+                {
+                    Assert.Equal(DialogResult.None, d.DialogResult);
                     Dialogs.Click(d, "btnCancel");
+                }
             });
         }
 

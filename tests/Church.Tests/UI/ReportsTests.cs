@@ -285,9 +285,17 @@ namespace Church.Tests.UI
         public void FamiliesListTheirChildrenCountInTheSummaryAndTheFamilySheetPreviews()
         {
             ChurchLife();
+            // A couple of the branch and one of no church: "Alta biserica" lists the second only.
+            Sql("INSERT INTO Marriages (HusbandID, WifeID) SELECT PersonID, @p0 FROM Persons WHERE FirstName = 'Vasile'",
+                Person("Ioana", Scalar("SELECT ChurchID FROM Churches WHERE IsChild = 1")));
+            Sql("INSERT INTO Marriages (HusbandID, WifeID) SELECT PersonID, @p0 FROM Persons WHERE FirstName = 'Gheorghe'",
+                Person("Elena", null));
             Form frm = Open("&Familii", "&Familii");
             try
             {
+                Dialogs.Find<RadioButton>(frm, "rbOtherChurch").Checked = true;
+                Assert.Equal("Pop Gheorghe si Elena", Names(frm, column: "FamilyName"));
+                Dialogs.Find<RadioButton>(frm, "rbChurch").Checked = true;
                 Assert.Equal("Pop Ion si Maria", Names(frm, column: "FamilyName"));
                 Assert.Equal(new[] { "1 familie 1 copil", "Total: 1 familie Media: " + 1m.ToString("0.00000") + " copil" },
                     Summary(frm, "FamilyItems", "FamilyItemValue"));
