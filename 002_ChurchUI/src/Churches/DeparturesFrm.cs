@@ -278,7 +278,7 @@ namespace Church.UI.Churches {
         // This matches active departures of the selected person from the same departure church. A
         // person may have several inactive past departures but only one active one per church.
         string searchExpr= string.Format("DepartureChurchID = {0} AND PersonID = {1} AND IsActive = {2}",
-          departureChurchID, svRow.PersonID, 1);
+          departureChurchID, svRow.PersonID, "true");
         if(((DepartedBE)this.departedBindingSource.DataSource).DepartedPersons.Select(searchExpr).Length > 0) {
           MessageBox.Show(this,
             "Persoana este deja plecata. Inainte de a pleca din nou, trebuie sa revina!",
@@ -478,6 +478,7 @@ namespace Church.UI.Churches {
           // space.
           if(System.Windows.Forms.DataGridViewHitTestType.Cell == hti.Type
             && hti.RowIndex >= 0) {
+            dgDepartedPersons.CurrentCell= dgDepartedPersons.Rows[hti.RowIndex].Cells[hti.ColumnIndex];
             ContextMenu
               cm= new ContextMenu();
             DepartedBE.DepartedPersonsRow
