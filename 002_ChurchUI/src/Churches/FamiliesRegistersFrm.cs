@@ -402,7 +402,7 @@ namespace Church.UI.Churches
 
                 // Refuses a family that already has an active entry in this register for this
                 // church. Inactive entries do not block a new one.
-                string selectStr = String.Format("RegisterTypeID = {0} AND ChurchID = {1} AND MarriageID = {2} AND IsActive = 1",
+                string selectStr = String.Format("RegisterTypeID = {0} AND ChurchID = {1} AND MarriageID = {2} AND IsActive = true",
                     Convert.ToInt32(cbRegisters.SelectedValue), churchID, currentFamily.MarriageID);
 
                 DataRow[] regFamily = regBE.ChurchRegistersFamilies.Select(selectStr);
@@ -618,9 +618,9 @@ namespace Church.UI.Churches
                         {
                             ContextMenu mnu = new ContextMenu();
 
-                            // The menu acts on the binding source's current row. A right-click
-                            // does not move the selection, so this is the row selected before the
-                            // click.
+                            // The menu acts on the binding source's current row, so the clicked
+                            // row is made current first.
+                            dgRegisters.CurrentCell = dgRegisters.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                             RegistersBE.ChurchRegistersFamiliesRow drv = (((DataRowView)registersBindingSource.Current).Row as RegistersBE.ChurchRegistersFamiliesRow);
                             // "Inactiv" is offered only for entries that are still active. Delete
                             // is always offered.
