@@ -326,11 +326,14 @@ namespace Church.UI.Churches
                     row.WeddingChurch = this.txtOtherChurch.Text;
                 }
 
-                // Servants are written only when the text is not blank. An empty box leaves the
-                // stored value unchanged.
+                // Servants are written only when the text is not blank. An empty box stores null.
                 if (this.rtbMarriageServants.Text.Trim().Length > 0)
                 {
                     row.WeddingServants = this.rtbMarriageServants.Text;
+                }
+                else
+                {
+                    row.SetWeddingServantsNull();
                 }
             }
             else  //Divorce
