@@ -287,7 +287,7 @@ namespace Church.UI.Churches
                 MembersBE.BaptizedPersonsRow bapPerson = ((baptizedPersonsBindingSource.Current as DataRowView).Row as MembersBE.BaptizedPersonsRow);
 
                 // exista deja membri activi pt aceasta persoana, error
-                string filter = string.Format("PersonID = {0} AND IsActive={1}", bapPerson.PersonID, 1);
+                string filter = string.Format("PersonID = {0} AND IsActive={1}", bapPerson.PersonID, "true");
 
                 if (((MembersBE)membersBindingSource.DataSource).Members.Select(filter).Length > 0)
                 {
@@ -483,9 +483,9 @@ namespace Church.UI.Churches
                     {
                         ContextMenu cm = new ContextMenu();
 
-                        // Menu actions use the binding source's current row. A right click does
-                        // not move the selection, so this is the row last selected, not
-                        // necessarily the row under the pointer.
+                        // Menu actions use the binding source's current row, so the clicked row
+                        // is made current first.
+                        dgMembers.CurrentCell = dgMembers.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                         MembersBE.MembersRow member = ((membersBindingSource.Current as DataRowView).Row as MembersBE.MembersRow);
 
                         cm.MenuItems.Add("Modifica", new EventHandler(OnUpdate));
