@@ -369,13 +369,15 @@ namespace Church.UI.Churches
                         {
                             this.photoBytes = row.Photo;
                             // The stream wraps the photo bytes, and Write then overwrites the
-                            // buffer with the same bytes, so the position ends at the end of the
-                            // data. The Bitmap is created inside the using block, which means the
-                            // stream is disposed while the image still depends on it.
+                            // buffer with the same bytes, so the position is moved back to the
+                            // start before reading. The shown image is a copy, so it does not
+                            // depend on the stream after the using block disposes it.
                             using (MemoryStream ms = new MemoryStream(photoBytes, true))
                             {
                                 ms.Write(photoBytes, 0, photoBytes.Length);
-                                picturePerson.Image = new Bitmap((System.IO.Stream)ms);
+                                ms.Position = 0;
+                                using (Bitmap loaded = new Bitmap((System.IO.Stream)ms))
+                                    picturePerson.Image = new Bitmap(loaded);
                             }
                             this.chkPhoto.Checked = true;
                         }
@@ -1130,7 +1132,7 @@ namespace Church.UI.Churches
                                     row.Delete();
                                     row.AcceptChanges();                                
                                     
-                                    beTemp.MarriagesDetails.AddMarriagesDetailsRow(newMarriageSpouseRow);
+                                    beTemp.MarriagesDetails.Rows.InsertAt(newMarriageSpouseRow, i);
                                     marriagesSpouses++;
                                     continue;
                                 }
