@@ -408,7 +408,7 @@ namespace Church.UI.Churches
                 // The duplicate check covers only the rows loaded for the current church and
                 // register type. A person may be entered again once their earlier entry is
                 // inactive.
-                string _filter = string.Format( "RegisterTypeID = {0} AND ChurchID = {1} AND PersonID = {2} AND IsActive = 1",
+                string _filter = string.Format( "RegisterTypeID = {0} AND ChurchID = {1} AND PersonID = {2} AND IsActive = true",
                     Convert.ToInt32( cbRegisters.SelectedValue ), churchID,
                     _person.PersonID );
 
@@ -641,6 +641,8 @@ namespace Church.UI.Churches
                     // Clicks on headers or empty space below the rows show no menu.
                     if( _info.Type == DataGridViewHitTestType.Cell && _info.RowIndex >= 0 )
                     {
+                        dgRegisters.CurrentCell = dgRegisters.Rows[ _info.RowIndex ].Cells[ _info.ColumnIndex ];
+
                         ContextMenu m = new ContextMenu();
                         RegistersBE.ChurchRegistersPersonsRow _person = ( ( DataRowView )registersBindingSource.Current ).Row
                             as RegistersBE.ChurchRegistersPersonsRow;
