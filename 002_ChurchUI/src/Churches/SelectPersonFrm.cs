@@ -534,7 +534,7 @@ namespace Church.UI.Churches
                     // Example: a span of a little over 24 years gives a date in year 25, so the
                     // age stored is 24.
                     TimeSpan ts = now.Subtract(new DateTime(birth.Year, dtBirthDate.Value.Month, dtBirthDate.Value.Day));
-                    personRow["Ages"] = (new DateTime(ts.Ticks)).Year - 1;
+                    personRow["Ages"] = (new DateTime(Math.Max(ts.Ticks, 0L))).Year - 1;
                 }
                 else
                 {
