@@ -674,7 +674,7 @@ namespace Church.UI.Churches
                 // selected church. It finds active rows for the same person.
                 string filter = string.Format(
                     "PersonID = {0} AND IsActive = {1} AND ServantChurchID = {2}",
-                    bprow.PersonID, 1, churchID);
+                    bprow.PersonID, "true", churchID);
 
                 ServantsBE.ServantsDataTable dt = (servantsBindingSource.DataSource as ServantsBE).Servants;
 
@@ -924,8 +924,9 @@ namespace Church.UI.Churches
                     if (hti.Type == DataGridViewHitTestType.Cell && hti.RowIndex >= 0)
                     {
                         ContextMenu menu = new ContextMenu();
-                        // The menu acts on servantsBindingSource.Current rather than on
-                        // hti.RowIndex, so the handlers use the binding's current row.
+                        // The clicked row is made current first, so the menu and the handlers
+                        // can use the binding's current row.
+                        dgServants.CurrentCell = dgServants.Rows[hti.RowIndex].Cells[hti.ColumnIndex];
                         ServantsBE.ServantsRow srow = (servantsBindingSource.Current as DataRowView).Row as ServantsBE.ServantsRow;
                         
                         menu.MenuItems.Add("Modifica", new EventHandler(OnUpdate));
