@@ -159,7 +159,7 @@ namespace Church.UI.Churches
             {
                 // An ID equal to the main church selects the main radio. Any other ID is assumed
                 // to be one of the branches listed in the combo.
-                if (transferredPersonsRow.TransferFromChurchID == Convert.ToInt32(mainChurchID))
+                if (mainChurchID != DBNull.Value && transferredPersonsRow.TransferFromChurchID == Convert.ToInt32(mainChurchID))
                 {
                     rbMainChurchFrom.Checked = true;
                 }
@@ -184,7 +184,7 @@ namespace Church.UI.Churches
             {
                 if (!transferredPersonsRow.IsTransferToChurchIDNull())
                 {
-                    if (transferredPersonsRow.TransferToChurchID == Convert.ToInt32(mainChurchID))
+                    if (mainChurchID != DBNull.Value && transferredPersonsRow.TransferToChurchID == Convert.ToInt32(mainChurchID))
                     {
                         rbMainChurchTo.Checked = true;
                     }
@@ -206,6 +206,8 @@ namespace Church.UI.Churches
 
             if (Operation == OperationType.Edit)
             {
+                chkTransferFromDate.Checked = false;
+                chkTransferToDate.Checked = false;
                 if (!transferredPersonsRow.IsTransferFromDateNull())
                 {
                     chkTransferFromDate.Checked = true;
