@@ -85,8 +85,8 @@ namespace Church.UI.Churches {
                 if (!transferredPersonsRow.IsTransferredToChurchIDNull()) {
                     // A record whose destination ID equals the main church is shown as "main
                     // church". Any other ID is assumed to be a branch. If no main church row was
-                    // loaded, mainChurchID is still DBNull and Convert.ToInt32 yields 0.
-                    if (transferredPersonsRow.TransferredToChurchID == Convert.ToInt32(this.mainChurchID)) {
+                    // loaded, mainChurchID is still DBNull and is compared as 0.
+                    if (transferredPersonsRow.TransferredToChurchID == (this.mainChurchID == DBNull.Value ? 0 : Convert.ToInt32(this.mainChurchID))) {
                         this.rbMainChurch.Checked = true;
                     }
                     else {
