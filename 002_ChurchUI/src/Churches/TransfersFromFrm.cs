@@ -456,6 +456,7 @@ namespace Church.UI.Churches
                 DataGridView.HitTestInfo hit = this.dgTransferredPersons.HitTest(e.X, e.Y);
                 if (hit.Type != DataGridViewHitTestType.Cell) return;
                 if (hit.RowIndex < 0) return;
+                this.dgTransferredPersons.CurrentCell = this.dgTransferredPersons.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
 
                 ContextMenu cm = new ContextMenu();
                 // Both menu actions work on the binding source's current row.
