@@ -832,6 +832,7 @@ namespace Church.UI.Churches
                     if( info.Type == DataGridViewHitTestType.Cell && info.RowIndex >= 0)
                     {
                         ContextMenu m = new ContextMenu();
+                        dgTransferredPersons.CurrentCell = dgTransferredPersons.Rows[info.RowIndex].Cells[info.ColumnIndex];
                         DataRow r = ((DataRowView)transferredPersonsBindingSource.Current).Row;
 
                         m.MenuItems.Add("Modifica", new EventHandler(OnUpdate));
