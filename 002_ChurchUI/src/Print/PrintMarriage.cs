@@ -29,6 +29,12 @@ namespace Church.UI.Print
         PrintDocument printDocument = new PrintDocument();
 
         List<DataGridViewPrinter> printerList = new List<DataGridViewPrinter>();
+
+        /// <summary>
+        /// Every grid printer of the document. Each print works on its own copy of the list, since
+        /// the pages drop a printer once its grid is done.
+        /// </summary>
+        List<DataGridViewPrinter> gridPrinters = new List<DataGridViewPrinter>();
         #endregion
 
 
@@ -43,6 +49,7 @@ namespace Church.UI.Print
             marriageID = marriageID_;
 
             printDocument.PrintPage += new PrintPageEventHandler(printDocument_PrintPage);
+            printDocument.BeginPrint += new PrintEventHandler(printDocument_BeginPrint);
         }
 
         #endregion
@@ -116,7 +123,7 @@ namespace Church.UI.Print
                     // Previews only when SetupThePrinting accepts the grids. It takes the title
                     // and printer list by ref.
                     if (GridViewPrinter.SetupThePrinting(printDocument, ref documentTitle, listEdgvi.ToArray(),
-                        ref printerList, false))
+                        ref gridPrinters, false))
                     {
                         PrintPreviewDialog ppd = new PrintPreviewDialog();
                         ppd.Document = printDocument;
@@ -134,6 +141,16 @@ namespace Church.UI.Print
 
 
         #region --- Private methods ---
+
+        /// <summary>
+        /// Every print, the preview and the print started from it, begins with the title and the
+        /// first grid.
+        /// </summary>
+        private void printDocument_BeginPrint(object sender, PrintEventArgs e)
+        {
+            titleWasWritten = false;
+            printerList = new List<DataGridViewPrinter>(gridPrinters);
+        }
 
         /// <summary>
         /// Each call fills one page with grids. A grid that finishes passes its position and page
