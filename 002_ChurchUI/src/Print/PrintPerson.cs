@@ -32,6 +32,12 @@ namespace Church.UI.Print
         PrintDocument printDocument = new PrintDocument();
 
         List<DataGridViewPrinter> printerList = new List<DataGridViewPrinter>();
+
+        /// <summary>
+        /// Every grid printer of the document. Each print works on its own copy of the list, since
+        /// the pages drop a printer once its grid is done.
+        /// </summary>
+        List<DataGridViewPrinter> gridPrinters = new List<DataGridViewPrinter>();
         #endregion
 
 
@@ -40,6 +46,7 @@ namespace Church.UI.Print
         public PrintPerson()
         {
             printDocument.PrintPage += new PrintPageEventHandler(printDocument_PrintPage);
+            printDocument.BeginPrint += new PrintEventHandler(printDocument_BeginPrint);
         }
 
         #endregion
@@ -118,7 +125,7 @@ namespace Church.UI.Print
                     // Previews only when SetupThePrinting accepts the grids. It takes the title
                     // and printer list by ref, so either one may come back replaced.
                     if (GridViewPrinter.SetupThePrinting(printDocument, ref documentTitle, listEdgvi.ToArray(),
-                        ref printerList, false))
+                        ref gridPrinters, false))
                     {
                         PrintPreviewDialog ppd = new PrintPreviewDialog();
                         ppd.Document = printDocument;
@@ -136,6 +143,17 @@ namespace Church.UI.Print
 
 
         #region --- Private methods ---
+
+        /// <summary>
+        /// Every print, the preview and the print started from it, begins with the card and the
+        /// first grid.
+        /// </summary>
+        private void printDocument_BeginPrint(object sender, PrintEventArgs e)
+        {
+            morePrintPersonCI = true;
+            pageNumber = 0;
+            printerList = new List<DataGridViewPrinter>(gridPrinters);
+        }
 
         /// <summary>
         /// Each call draws one page: the card first, then as many grids as fit on the rest of the
@@ -462,10 +480,10 @@ namespace Church.UI.Print
             #endregion
 
 
-            // The card overflows when the cursor passes the printable height, which is the page
-            // height minus the top and bottom margins. In that case the grids wait for a later
+            // The card overflows when the cursor passes the bottom of the printable area, which is
+            // the page height minus the bottom margin. In that case the grids wait for a later
             // page.
-            if ((int)yPos > height - topMargin - bottomMargin)
+            if ((int)yPos > height - bottomMargin)
             {
                 morePrintPersonCI = true;
             }
