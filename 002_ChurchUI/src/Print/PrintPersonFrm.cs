@@ -152,6 +152,7 @@ namespace Church.UI.Print
                 this.CurrentRow["MaidenName"] = string.Empty;
                 this.CurrentRow["Sex"] = true;
                 this.BindingManager.EndCurrentEdit();
+                this.beTransfers = new TransfersBE();
             }
             else // edit
             {
@@ -231,7 +232,11 @@ namespace Church.UI.Print
                             using (MemoryStream ms = new MemoryStream(this.photoBytes, true))
                             {
                                 ms.Write(this.photoBytes, 0, this.photoBytes.Length);
-                                picturePerson.Image = new Bitmap(ms);
+                                ms.Position = 0;
+                                using (Bitmap loaded = new Bitmap(ms))
+                                {
+                                    picturePerson.Image = new Bitmap(loaded);
+                                }
                             }
                             this.chkPhoto.Checked = true;
                         }
