@@ -73,7 +73,7 @@ namespace Church.UI.Reports
                 // The caller's filter is kept and ANDed with the per-count condition; a null or
                 // blank filter is replaced outright.
                 if (filter != null && !string.IsNullOrEmpty(filter.Trim()))
-                    filter += string.Format(" AND {0} IS NOT NULL AND {0} = {1}", columnName, i);
+                    filter = "(" + filter + ")" + string.Format(" AND {0} IS NOT NULL AND {0} = {1}", columnName, i);
                 else
                     filter = string.Format("{0} IS NOT NULL AND {0} = {1}", columnName, i);
 
