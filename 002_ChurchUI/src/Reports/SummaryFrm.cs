@@ -73,7 +73,7 @@ namespace Church.UI.Reports
                 string filter = bindingSource.Filter;
                 // The caller's filter is kept and the per-value condition is ANDed onto it.
                 if (filter != null && filter.Trim().Length > 0)
-                    filter += string.Format(" AND {0} IS NOT NULL AND {0} = {1}",
+                    filter = "(" + filter + ")" + string.Format(" AND {0} IS NOT NULL AND {0} = {1}",
                         columnName, i);
                 else
                     filter = string.Format("{0} IS NOT NULL AND {0} = {1}",
@@ -98,7 +98,7 @@ namespace Church.UI.Reports
             ReportsBE.SummaryRow totRow = beReports.Summary.NewSummaryRow();
             string allFilter = bindingSource.Filter;
             if (allFilter != null && allFilter.Trim().Length > 0)
-                allFilter += string.Format(" AND {0} IS NOT NULL", columnName);
+                allFilter = "(" + allFilter + ")" + string.Format(" AND {0} IS NOT NULL", columnName);
             else
                 allFilter = string.Format("{0} IS NOT NULL", columnName);
 
