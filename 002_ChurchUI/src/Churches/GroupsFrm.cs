@@ -701,7 +701,7 @@ namespace Church.UI.Churches
                                 " AND GroupTypeID = {3}",
                                 new object[]{
                                     personRow.PersonID, 
-                                    1, 
+                                    "true", 
                                     churchID, 
                                     Convert.ToInt32( cbGroups.SelectedValue)});
 
@@ -929,8 +929,9 @@ namespace Church.UI.Churches
                     if (info.Type == DataGridViewHitTestType.Cell && info.RowIndex >= 0)
                     {
                         ContextMenu menu = new ContextMenu();
-                        // The menu acts on the current row of the binding source, which is the row
-                        // that was selected before the click.
+                        // The menu acts on the current row of the binding source, so the clicked
+                        // row is made current first.
+                        dgGroups.CurrentCell = dgGroups.Rows[info.RowIndex].Cells[info.ColumnIndex];
                         GroupsBE.ChurchGroupsPersonsRow groupPersonRow = ((groupsBindingSource.Current as DataRowView).Row) as GroupsBE.ChurchGroupsPersonsRow;
                         menu.MenuItems.Add("Modifica", OnUpdate);
                         // The option to retire someone is offered only for active entries, since
