@@ -534,8 +534,9 @@ namespace Church.UI.Churches
                     if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0)
                     {
                         ContextMenu cm = new ContextMenu();
-                        // The menu acts on the current row of the binding source, not on the row
-                        // under the hit test. A right click does not by itself move the selection.
+                        // The menu acts on the current row of the binding source, so the clicked
+                        // row is made current first.
+                        dgSpecialCases.CurrentCell = dgSpecialCases.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                         SpecialCasesBE.SpecialCasesPersonsRow sp = ((specialCasesBindingSource.Current as DataRowView).Row as SpecialCasesBE.SpecialCasesPersonsRow);
                        
                         cm.MenuItems.Add("Modifica", new EventHandler(OnUpdate));
