@@ -307,7 +307,7 @@ namespace Church.Tests.UI
         /// <summary>
         /// The lowest line of the page that holds ink, and whether some of the ink is the photo's red.
         /// </summary>
-        private static Tuple<int, bool> Ink(Bitmap page)
+        internal static Tuple<int, bool> Ink(Bitmap page)
         {
             int lowest = 0;
             bool red = false;

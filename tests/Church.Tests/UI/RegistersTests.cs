@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
@@ -108,17 +109,23 @@ namespace Church.Tests.UI
 
         /// <summary>
         /// Answers the printer dialog with its default printer, then the preview: the preview's
-        /// document is printed once more to count its pages, and its title kept.
+        /// document is printed twice more, as the preview and then its Print button do, to count
+        /// the pages of the last print that hold ink, and its title kept.
         /// </summary>
         private static void Preview(Dialogs dialogs, Action<string, int> printed)
         {
             dialogs.Then<Form>(printer => printer.DialogResult = DialogResult.OK)
                 .Then<PrintPreviewDialog>(preview =>
                 {
-                    PreviewPrintController controller = new PreviewPrintController();
-                    preview.Document.PrintController = controller;
-                    preview.Document.Print();
-                    printed(preview.Document.DocumentName, controller.GetPreviewPageInfo().Length);
+                    PreviewPrintController controller = null;
+                    for (int print = 0; print < 2; print++)
+                    {
+                        controller = new PreviewPrintController();
+                        preview.Document.PrintController = controller;
+                        preview.Document.Print();
+                    }
+                    printed(preview.Document.DocumentName,
+                        controller.GetPreviewPageInfo().Count(page => PersonsTests.Ink(new Bitmap(page.Image)).Item1 > 0));
                     preview.DialogResult = DialogResult.Cancel;
                 });
         }
