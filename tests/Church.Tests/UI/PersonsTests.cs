@@ -325,6 +325,61 @@ namespace Church.Tests.UI
         }
 
         [Fact]
+        public void EditedMarriagesLoseTheirServantsOrTakeANewSpouseWhileAnAddedOneKeepsItsOwnNewSpouse()
+        {
+            int ion = Person("Ion", true, mainChurch), elena = Person("Elena", false, mainChurch), maria = Person("Maria", false, mainChurch);
+            int first = TestDatabase.Sql("INSERT INTO Marriages (HusbandID, WifeID, WeddingServants) VALUES (@p0, @p1, 'Pastor Vasile')", ion, elena);
+            int second = TestDatabase.Sql("INSERT INTO Marriages (HusbandID, WifeID) VALUES (@p0, @p1)", ion, maria);
+            PersonsFrm frm = OpenPersons();
+            try
+            {
+                SelectRow(frm, "Ion");
+                using (Dialogs dialogs = new Dialogs()
+                    .Then<PersonAddEditFrm>(dlg =>
+                    {
+                        Page(dlg, "tabPageFamily");
+                        BindingSource marriages = (BindingSource)Dialogs.Find<DataGridView>(dlg, "dgMarriages").DataSource;
+                        marriages.Position = marriages.Find("FirstName", "Elena");
+                        Dialogs.Click(dlg, "btnEditMarriage");
+                        marriages.Position = marriages.Find("FirstName", "Maria");
+                        Dialogs.Click(dlg, "btnEditMarriage");
+                        Dialogs.Click(dlg, "btnAddMarriage");
+                        Dialogs.Click(dlg, "btnSave");
+                    })
+                    .Then<MarriageAddEditFrm>(dlg =>
+                    {
+                        Dialogs.Find<RichTextBox>(dlg, "rtbMarriageServants").Text = "";
+                        Dialogs.Click(dlg, "btnSave");
+                    })
+                    .Then<MarriageAddEditFrm>(dlg =>
+                    {
+                        Dialogs.Click(dlg, "btnPartner");
+                        Dialogs.Click(dlg, "btnSave");
+                    })
+                    .Then<SelectPersonFrm>(dlg => NewPerson(dlg, "Ioana"))
+                    .Then<MarriageAddEditFrm>(dlg =>
+                    {
+                        Dialogs.Click(dlg, "btnPartner");
+                        Dialogs.Click(dlg, "btnSave");
+                    })
+                    .Then<SelectPersonFrm>(dlg => NewPerson(dlg, "Ana")))
+                {
+                    Dialogs.Click(frm, "btnEdit");
+                    Assert.Empty(dialogs.Messages);
+                }
+                string wife = "SELECT FirstName FROM Marriages JOIN Persons ON PersonID = WifeID WHERE HusbandID = @p0 AND MarriageID {0} @p1";
+                Assert.Equal(new object[] { DBNull.Value, "Ioana", "Ana" }, new[] {
+                    TestDatabase.Scalar("SELECT WeddingServants FROM Marriages WHERE MarriageID = @p0", first),
+                    TestDatabase.Scalar(string.Format(wife, "="), ion, second),
+                    TestDatabase.Scalar(string.Format(wife, ">"), ion, second) });
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void PersonSheetShowsTheIdentityBlockWithThePhotoAndTheSectionsTicked()
         {
             int ion = Person("Ion", true, mainChurch);
