@@ -56,18 +56,18 @@ namespace Church.UI.Reports
 
             // The caller's filter is applied here too, so the range covers only rows the caller's
             // list currently shows.
-            object obj1 = dt.Compute("Min(" + columnName + ")", this.bindingSource.Filter);
-            object obj2 = dt.Compute("Max(" + columnName + ")", this.bindingSource.Filter);
+            object minObj = dt.Compute("Min(" + columnName + ")", this.bindingSource.Filter);
+            object maxObj = dt.Compute("Max(" + columnName + ")", this.bindingSource.Filter);
             // Min and Max yield DBNull when no visible row has a value in the column; the report
             // then stays empty.
-            if (obj1 == null || obj2 == null || obj1 == DBNull.Value || obj2 == DBNull.Value)
+            if (minObj == null || maxObj == null || minObj == DBNull.Value || maxObj == DBNull.Value)
                 return;
 
-            int val1 = Convert.ToInt32(obj1);
-            int val2 = Convert.ToInt32(obj2);
+            int min = Convert.ToInt32(minObj);
+            int max = Convert.ToInt32(maxObj);
             // Walks every integer from the smallest to the largest count; counts with no families
             // add no row, so gaps are skipped.
-            for (int i = val1; i <= val2; i++)
+            for (int i = min; i <= max; i++)
             {
                 string filter = this.bindingSource.Filter;
                 // The caller's filter is kept and ANDed with the per-count condition; a null or
