@@ -380,7 +380,7 @@ namespace Church.UI.Churches
                     // The dialog returns the chosen partner as the first MarriagesDetails row of
                     // its own data set.
                     this.txtPartner.Text = HelperBE.Person2String(frm.bePerson.MarriagesDetails[0]);
-                    ChurchesBE.MarriagesDetailsRow row = (ChurchesBE.MarriagesDetailsRow)frm.bePerson.MarriagesDetails[0];
+                    ChurchesBE.MarriagesDetailsRow row = frm.bePerson.MarriagesDetails[0];
                     // A partner row in the Added state has not been saved, so it has no PersonID
                     // yet. The ID is cleared rather than copied.
                     if (row.RowState == System.Data.DataRowState.Added)

@@ -376,7 +376,7 @@ namespace Church.UI.Churches
                             {
                                 ms.Write(photoBytes, 0, photoBytes.Length);
                                 ms.Position = 0;
-                                using (Bitmap loaded = new Bitmap((System.IO.Stream)ms))
+                                using (Bitmap loaded = new Bitmap(ms))
                                     picturePerson.Image = new Bitmap(loaded);
                             }
                             this.chkPhoto.Checked = true;

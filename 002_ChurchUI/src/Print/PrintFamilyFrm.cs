@@ -89,7 +89,7 @@ namespace Church.UI.Print
             this.DataSource = new MarriageBE();
             // DataMember names the Parents table of the data set just created, so it must be set
             // after DataSource.
-            this.DataMember = ((MarriageBE)this.DataSource as MarriageBE).Parents.TableName;
+            this.DataMember = ((MarriageBE)this.DataSource).Parents.TableName;
         }
 
         #region Initializing Data Controls

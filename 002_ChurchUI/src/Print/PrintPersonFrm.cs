@@ -131,7 +131,7 @@ namespace Church.UI.Print
             this.dgChildren.gridID = GridID.PrintChildren;
             this.dgTransfers.gridID = GridID.PrintTransfers;
             this.DataSource = new ChurchesBE();
-            this.DataMember = ((ChurchesBE)((DataSet)DataSource)).Persons.TableName;
+            this.DataMember = ((ChurchesBE)DataSource).Persons.TableName;
         }
 
 

@@ -43,7 +43,7 @@ namespace Church.UI.Reports
             InitializeComponent();
             this.alivePersons = alivePersons;
 
-            ((DataGridView)dataGridView).DataSource = personsBindingSource;
+            dataGridView.DataSource = personsBindingSource;
             // Must be set before RefreshDataGrid, which uses it as the table name to fill.
             personsBindingSource.DataMember = beDepartedPersons.DepartedPersons.TableName;
         }
@@ -146,7 +146,7 @@ namespace Church.UI.Reports
                 churchID);
             personsBindingSource.DataSource = beDepartedPersons;
 
-            dataGridFilterExtender.DataGridView = (DataGridView)dataGridView;
+            dataGridFilterExtender.DataGridView = dataGridView;
         }
 
         private void rbChurch_CheckedChanged(object sender, EventArgs e)

@@ -30,7 +30,7 @@ namespace Church.UI.Reports
             this.columnName = columnName;
             this.tableName = tableName;
 
-            ((DataGridView)dataGridView).DataSource = reportBindingSource;
+            dataGridView.DataSource = reportBindingSource;
             reportBindingSource.DataMember = beReports.Summary.TableName;
         }
 
